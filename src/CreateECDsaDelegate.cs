@@ -1,0 +1,51 @@
+/*
+ * Wraps a native delegate type that builds an ECDsa key from a JsonWebKey and a flag. The static
+ * constructor stores the native class pointer and resolves its constructor and Invoke handles by
+ * token. The operators turn a managed Func into the native delegate, and combine or remove
+ * delegates through native Delegate methods, casting results back to this type.
+ */
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppMicrosoft.IdentityModel.Tokens
+{
+    public sealed class CreateECDsaDelegate : Il2CppSystem.MulticastDelegate
+    {
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+        private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_ECDsa_JsonWebKey_Boolean_0;
+
+        static CreateECDsaDelegate()
+        {
+            Il2CppClassPointerStore<CreateECDsaDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.IdentityModel.Tokens.dll", "Microsoft.IdentityModel.Tokens", "CreateECDsaDelegate");
+            var __classPointer = Il2CppClassPointerStore<CreateECDsaDelegate>.NativeClassPtr;
+            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(__classPointer, 100665806);
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_ECDsa_JsonWebKey_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(__classPointer, 100665807);
+        }
+
+        public CreateECDsaDelegate(nint pointer) : base(pointer)
+        {
+        }
+
+        public static implicit operator CreateECDsaDelegate(System.Func<JsonWebKey, bool, Il2CppSystem.Security.Cryptography.ECDsa> a)
+        {
+            // DelegateSupport builds a native delegate that calls the managed Func.
+            return DelegateSupport.ConvertDelegate<CreateECDsaDelegate>((System.Delegate)a);
+        }
+
+        public static CreateECDsaDelegate operator +(CreateECDsaDelegate a, CreateECDsaDelegate b)
+        {
+            // Combine returns the base Delegate type, so Cast re-types it as this proxy.
+            return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)).Cast<CreateECDsaDelegate>();
+        }
+
+        public static CreateECDsaDelegate operator -(CreateECDsaDelegate a, CreateECDsaDelegate b)
+        {
+            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+            // Remove yields null when nothing remains, for example a minus a, so null passes
+            // through uncast.
+            return @delegate == null ? null : ((Il2CppObjectBase)@delegate).Cast<CreateECDsaDelegate>();
+        }
+    }
+}

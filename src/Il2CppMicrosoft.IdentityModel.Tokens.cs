@@ -1,0 +1,296 @@
+/*
+ * Two managed exception types here each mirror a native class and forward every construction,
+ * query and serialization call to it. Each static constructor finds the native class by assembly,
+ * namespace and name, runs the native class initializer, and caches handles to the native methods
+ * it needs. Every constructor first allocates a bare native object through the pointer
+ * constructor, then runs the matching native constructor on it with the arguments packed into an
+ * array of pointers. Any exception raised natively comes back through an out pointer and is
+ * rethrown in managed code. The expired type also reads the expiry time, either through the native
+ * getter or straight from the field's memory.
+ */
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppMicrosoft.IdentityModel.Tokens;
+
+/// <summary>
+/// Managed face of the native general token error; the instance lives natively and this object
+/// holds a pointer to it.
+/// </summary>
+[Serializable]
+public class SecurityTokenException : Il2CppSystem.Exception
+{
+	/// <summary>
+	/// Native method handles, one per wrapped constructor or method, filled once by the static
+	/// constructor and passed to the runtime invoke at each call.
+	/// </summary>
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0;
+
+	/// <summary>
+	/// The class pointer must be stored before the method lookups because every lookup takes it,
+	/// and class initialization runs native static setup before any instance is built.
+	/// </summary>
+	static SecurityTokenException()
+	{
+		Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.IdentityModel.Tokens.dll", "Microsoft.IdentityModel.Tokens", "SecurityTokenException");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr);
+		// Each lookup pairs the class pointer with a fixed metadata token, so a token that no
+		// longer matches the native assembly's metadata would resolve the wrong method or none.
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr, 100665956);
+		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr, 100665957);
+		NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr, 100665958);
+		NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr, 100665959);
+		NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr, 100665960);
+	}
+
+	[CachedScanResults(RefRangeStart = 1671836, RefRangeEnd = 1671849, XrefRangeStart = 1671830, XrefRangeEnd = 1671836, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(13)]
+	public unsafe SecurityTokenException()
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
+	{
+		IntPtr val = default(IntPtr);
+		// No arguments, so a null argument array is passed.
+		void** intPtr = null;
+		// `val` receives a native exception pointer and stays zero when the constructor returns
+		// normally.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		// Turns a nonzero `val` into a thrown managed exception, so a failing native constructor
+		// fails this constructor too.
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 1671855, RefRangeEnd = 1671884, XrefRangeStart = 1671849, XrefRangeEnd = 1671855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(29)]
+	public unsafe SecurityTokenException(string message)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
+	{
+		IntPtr val = default(IntPtr);
+		// One slot holds the message, converted to a native string before the call.
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 1671888, RefRangeEnd = 1671893, XrefRangeStart = 1671884, XrefRangeEnd = 1671888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(5)]
+	public unsafe SecurityTokenException(string message, Il2CppSystem.Exception innerException)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
+	{
+		IntPtr val = default(IntPtr);
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+		// This conversion accepts null, so a missing inner exception is passed as a null pointer,
+		// while `this` uses the checked form.
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(innerException);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public unsafe SecurityTokenException(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
+	{
+		IntPtr val = default(IntPtr);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
+		// The context is a native value type held boxed; unboxing yields a pointer to its data,
+		// which is how value arguments go through runtime invoke, and the checked conversion
+		// throws if the context is null.
+		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671893, XrefRangeEnd = 1671894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public override unsafe void GetObjectData(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr val = default(IntPtr);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
+		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		// The handle is first resolved against the native object's actual class, so an override in
+		// a native subclass runs instead of this base entry.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		// A native failure while filling `info` surfaces here as a managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running any native constructor; the other
+	/// constructors chain here right after allocation.
+	/// </summary>
+	public SecurityTokenException(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
+
+/// <summary>
+/// Managed face of the native token-expired error, adding the expiry time to its base type.
+/// </summary>
+[Serializable]
+public class SecurityTokenExpiredException : SecurityTokenValidationException
+{
+	/// <summary>
+	/// Native field handle for the compiler-named backing field of the expiry time, used only to
+	/// find its offset inside the object.
+	/// </summary>
+	private static readonly IntPtr NativeFieldInfoPtr__Expires_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Expires_Public_set_Void_DateTime_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0;
+
+	static SecurityTokenExpiredException()
+	{
+		Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr = IL2CPP.GetIl2CppClass("Microsoft.IdentityModel.Tokens.dll", "Microsoft.IdentityModel.Tokens", "SecurityTokenExpiredException");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr);
+		// The field is found by its name, not by a token, so the name must match the native class
+		// exactly.
+		NativeFieldInfoPtr__Expires_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, "<Expires>k__BackingField");
+		// Handles for the expiry accessors, constructors and serialization method, resolved by
+		// token like the base type's.
+		NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, 100665961);
+		NativeMethodInfoPtr_set_Expires_Public_set_Void_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, 100665962);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, 100665963);
+		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, 100665964);
+		NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, 100665965);
+		NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr, 100665966);
+	}
+
+	/// <summary>
+	/// Reads the expiry through the native getter, so any logic in that getter applies.
+	/// </summary>
+	public unsafe Il2CppSystem.DateTime Expires
+	{
+		[CachedScanResults(RefRangeStart = 39571, RefRangeEnd = 39577, XrefRangeStart = 39571, XrefRangeEnd = 39577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CallerCount(6)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr val = default(IntPtr);
+			void** intPtr = null;
+			// The native call returns the DateTime boxed as an object pointer rather than as a raw
+			// value.
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+			Il2CppException.RaiseExceptionIfNecessary(val);
+			// Unboxing gives a pointer to the struct data, which is copied out by value; the
+			// exception check must come first because `obj` is not a usable box when the getter
+			// threw.
+			return System.Runtime.CompilerServices.Unsafe.Read<Il2CppSystem.DateTime>((void*)IL2CPP.il2cpp_object_unbox(obj));
+		}
+	}
+
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671894, XrefRangeEnd = 1671897, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public unsafe SecurityTokenExpiredException()
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr))
+	{
+		// Runs the native parameterless constructor on the freshly allocated object; no expiry is
+		// passed here.
+		IntPtr val = default(IntPtr);
+		void** intPtr = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 1671828, RefRangeEnd = 1671829, XrefRangeStart = 1671828, XrefRangeEnd = 1671829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(1)]
+	public unsafe SecurityTokenExpiredException(string message)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr))
+	{
+		IntPtr val = default(IntPtr);
+		// One slot holds the message, converted to a native string.
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671897, XrefRangeEnd = 1671916, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public unsafe SecurityTokenExpiredException(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr))
+	{
+		IntPtr val = default(IntPtr);
+		// Two slots: the serialization info and a pointer to the unboxed context data.
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
+		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		// The native serialization constructor restores state from `info`, including any expiry it
+		// holds.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671916, XrefRangeEnd = 1671926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public override unsafe void GetObjectData(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr val = default(IntPtr);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
+		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		// Dispatch is resolved on the native object's actual class before the call, so the most
+		// derived native override runs.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	/// <summary>
+	/// Adopts an existing native object; base constructors pass the pointer along without calling
+	/// native code.
+	/// </summary>
+	public SecurityTokenExpiredException(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Direct access to the expiry's storage, bypassing the native accessors, so a write here runs
+	/// no native setter logic.
+	/// </summary>
+	public unsafe Il2CppSystem.DateTime _Expires_k__BackingField
+	{
+		get
+		{
+			// The address is the object pointer plus the field offset queried from the runtime on
+			// every access; with an object at 0x1000 and a reported offset of 0x40, the value
+			// lives at 0x1040.
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expires_k__BackingField);
+			// Copies the struct bytes out by value, so changing the returned DateTime leaves the
+			// native field unchanged.
+			return System.Runtime.CompilerServices.Unsafe.Read<Il2CppSystem.DateTime>((void*)intPtr);
+		}
+		set
+		{
+			// Same address computation as the getter, so reads and writes always hit the same
+			// storage.
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expires_k__BackingField);
+			// Overwrites the native field in place with the struct's bytes.
+			System.Runtime.CompilerServices.Unsafe.Write<Il2CppSystem.DateTime>((void*)intPtr, value);
+		}
+	}
+}
