@@ -129,7 +129,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // With unboxStructValues set, a value-type T is unboxed from the returned object, and a
         // reference-type T is wrapped.
-        return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewInstance: false, unboxStructValues: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     /// <summary>
@@ -145,7 +145,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
         void** intPtr = null;
         System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Allocate_Internal_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewInstance: false, unboxStructValues: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     /// <summary>
@@ -250,9 +250,8 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
-                // Passes the field's address, not its contents, and returnNewInstance set to true
-                // asks for a new wrapper each time.
-                return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewInstance: true, unboxStructValues: false);
+                // Passes the field's address, not its contents, so isFieldPointer is true.
+                return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
             }
         }
     }

@@ -27,7 +27,7 @@ public class ITokenReplayCache : Il2CppObjectBase
 		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(securityToken);
 		// The handle names the interface slot; resolving it against this object's runtime class
 		// selects the implementing class's override.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITokenReplayCache.NativeMethodInfoPtr_TryFind_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITokenReplayCache.NativeMethodInfoPtr_TryFind_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception captured in intPtr is rethrown here, before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime returns the bool boxed, so unboxing gives a pointer to its value.

@@ -62,7 +62,7 @@ public class SecurityTokenException : Il2CppSystem.Exception
 		void** intPtr = null;
 		// `val` receives a native exception pointer and stays zero when the constructor returns
 		// normally.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 		// Turns a nonzero `val` into a thrown managed exception, so a failing native constructor
 		// fails this constructor too.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -77,7 +77,7 @@ public class SecurityTokenException : Il2CppSystem.Exception
 		// One slot holds the message, converted to a native string before the call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -92,7 +92,7 @@ public class SecurityTokenException : Il2CppSystem.Exception
 		// This conversion accepts null, so a missing inner exception is passed as a null pointer,
 		// while `this` uses the checked form.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(innerException);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -108,7 +108,7 @@ public class SecurityTokenException : Il2CppSystem.Exception
 		// which is how value arguments go through runtime invoke, and the checked conversion
 		// throws if the context is null.
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -123,7 +123,7 @@ public class SecurityTokenException : Il2CppSystem.Exception
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// The handle is first resolved against the native object's actual class, so an override in
 		// a native subclass runs instead of this base entry.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 		// A native failure while filling `info` surfaces here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
@@ -193,7 +193,7 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 			void** intPtr = null;
 			// The native call returns the DateTime boxed as an object pointer rather than as a raw
 			// value.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Unboxing gives a pointer to the struct data, which is copied out by value; the
 			// exception check must come first because `obj` is not a usable box when the getter
@@ -211,7 +211,7 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		// passed here.
 		IntPtr val = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -224,7 +224,7 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		// One slot holds the message, converted to a native string.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -240,7 +240,7 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// The native serialization constructor restores state from `info`, including any expiry it
 		// holds.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -255,7 +255,7 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// Dispatch is resolved on the native object's actual class before the call, so the most
 		// derived native override runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

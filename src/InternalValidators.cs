@@ -39,7 +39,7 @@ public abstract class InternalValidators : Il2CppSystem.Object
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 		ptr[5] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
 		// The target is static, so no instance pointer is passed.
-		IL2CPP.il2cpp_runtime_invoke(InternalValidators.NativeMethodInfoPtr_ValidateAfterSignatureFailed_Internal_Static_Void_SecurityToken_Nullable_1_DateTime_Nullable_1_DateTime_IEnumerable_1_String_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InternalValidators.NativeMethodInfoPtr_ValidateAfterSignatureFailed_Internal_Static_Void_SecurityToken_Nullable_1_DateTime_Nullable_1_DateTime_IEnumerable_1_String_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

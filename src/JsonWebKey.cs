@@ -45,7 +45,7 @@ public class JsonWebKey : SecurityKey
             // Calls the cached native getter on this object's native pointer. No virtual lookup is
             // made here, unlike KeySize, so the base implementation named by the cached method
             // info is the one that runs.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_ConvertedSecurityKey_Internal_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_ConvertedSecurityKey_Internal_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // The exception slot is checked before the return value is read. A failure inside the
             // native getter therefore surfaces as a managed exception, and the return pointer from
             // a failed call is never wrapped.
@@ -69,7 +69,7 @@ public class JsonWebKey : SecurityKey
             // The instance goes through the NotNull conversion, while value uses the plain
             // conversion. Only the exception slot is inspected afterwards, because a setter
             // returns nothing useful.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertedSecurityKey_Internal_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertedSecurityKey_Internal_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -89,7 +89,7 @@ public class JsonWebKey : SecurityKey
             // becomes the setter's single argument.
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertKeyInfo_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertKeyInfo_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Raises any exception the native setter threw. Without this check a failed store
             // would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -111,7 +111,7 @@ public class JsonWebKey : SecurityKey
             IntPtr* intPtr2 = null;
             // Uses the method info cached by the static constructor. C# guarantees that
             // constructor has finished before this static field can be read.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Crv_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Crv_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Converts the returned native string pointer into a managed string, which is what the
             // caller receives.
@@ -134,7 +134,7 @@ public class JsonWebKey : SecurityKey
             IntPtr* intPtr2 = null;
             // The cached method info for this getter is resolved by token in the static
             // constructor, like every other method pointer in this class.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_D_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_D_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -153,7 +153,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_DP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_DP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -172,7 +172,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_DQ_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_DQ_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -191,7 +191,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_E_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_E_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -209,7 +209,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_K_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_K_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -227,7 +227,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Kty_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Kty_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -244,7 +244,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_N_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_N_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -261,7 +261,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_P_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_P_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -278,7 +278,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Q_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Q_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -296,7 +296,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_QI_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_QI_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -314,7 +314,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_X_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_X_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -332,7 +332,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_X5c_Public_get_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_X5c_Public_get_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             // A zero pointer maps to null, and any other pointer is wrapped as a native list of
@@ -352,7 +352,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Y_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_Y_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -374,7 +374,7 @@ public class JsonWebKey : SecurityKey
             // il2cpp_object_get_virtual_method maps the cached method info to the implementation
             // for the object's actual native class before the invoke. Calling the cached pointer
             // directly would always run this class's version and skip any override.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonWebKey.NativeMethodInfoPtr_get_KeySize_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonWebKey.NativeMethodInfoPtr_get_KeySize_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns the Int32 boxed. Unboxing yields a pointer to the payload, which
             // is read as a four-byte int.
@@ -394,7 +394,7 @@ public class JsonWebKey : SecurityKey
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_HasPrivateKey_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_HasPrivateKey_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The Boolean also comes back boxed. Its unboxed payload is read as a one-byte bool.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -411,7 +411,7 @@ public class JsonWebKey : SecurityKey
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_CreateRsaParameters_Internal_RSAParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_CreateRsaParameters_Internal_RSAParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result is wrapped by constructing an RSAParameters from the returned pointer rather
         // than by fetching a pooled wrapper.

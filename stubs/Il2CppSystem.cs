@@ -1,0 +1,415 @@
+/*
+ * Stand-in for the IL2CPP host's base library proxies (Il2CppSystem.*, see README). Each type is a
+ * proxy of a native class kept by the stand-in host, with only the members that the library calls;
+ * where the base library itself does the work (an exception's message, a delegate's list, a
+ * serialization store) this file does it on the native objects.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        static Object() { Il2CppClassPointerStore<Object>.NativeClassPtr = NativeHost.Class("System.Object"); }
+
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
+
+        /// <summary>The base library's equality: the same native object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Exception : Object
+    {
+        static readonly IntPtr NativeFieldInfoPtr__message, NativeFieldInfoPtr__innerException;
+
+        static Exception()
+        {
+            Il2CppClassPointerStore<Exception>.NativeClassPtr = NativeHost.Class("System.Exception");
+            NativeFieldInfoPtr__message = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Exception>.NativeClassPtr, "_message");
+            NativeFieldInfoPtr__innerException = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Exception>.NativeClassPtr, "_innerException");
+        }
+
+        public Exception(IntPtr pointer) : base(pointer) { }
+
+        public Exception(string message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Exception>.NativeClassPtr))
+        {
+            SetFields(IL2CPP.ManagedStringToIl2Cpp(message), IntPtr.Zero);
+        }
+
+        internal void SetFields(IntPtr message, IntPtr innerException)
+        {
+            Marshal.WriteIntPtr(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__message), message);
+            Marshal.WriteIntPtr(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__innerException), innerException);
+        }
+
+        public virtual string Message => IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr__message, Pointer));
+
+        public Exception InnerException => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Exception>(IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr__innerException, Pointer));
+
+        /// <summary>The base library's part: keeps the message and inner exception in the store.</summary>
+        public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context)
+        {
+            info.AddValue("Message", Message);
+            info.AddValue("InnerException", InnerException);
+        }
+    }
+
+    public class ArgumentException : Exception
+    {
+        public ArgumentException(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The native date: ticks in the low 62 bits, the kind in the top two, 8 bytes.</summary>
+    public struct DateTime
+    {
+        static DateTime()
+        {
+            var cls = NativeHost.Class("System.DateTime");
+            NativeHost.ClassAt(cls).ValueSize = 8;
+            Il2CppClassPointerStore<DateTime>.NativeClassPtr = cls;
+        }
+
+        public ulong dateData;
+
+        public DateTime(System.DateTime value)
+        {
+            dateData = (ulong)value.Ticks | ((ulong)value.Kind << 62);
+        }
+
+        public static implicit operator DateTime(System.DateTime value) => new DateTime(value);
+
+        public static implicit operator System.DateTime(DateTime value) => new System.DateTime((long)(value.dateData & 0x3FFFFFFFFFFFFFFF), (DateTimeKind)(value.dateData >> 62));
+
+        public override string ToString() => ((System.DateTime)this).ToString("o");
+    }
+
+    /// <summary>A boxed native nullable: a bool at offset 0, the value at offset 8.</summary>
+    public unsafe class Nullable<T> : ValueType where T : unmanaged
+    {
+        static Nullable()
+        {
+            var cls = NativeHost.Class("System.Nullable`1[" + NativeHost.ClassNameOf(typeof(T)) + "]");
+            NativeHost.ClassAt(cls).ValueSize = 8 + (sizeof(T) + 7) / 8 * 8;
+            Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = cls;
+        }
+
+        public Nullable(IntPtr pointer) : base(pointer) { }
+
+        public Nullable(T value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
+        {
+            var data = IL2CPP.il2cpp_object_unbox(Pointer);
+            *(bool*)data = true;
+            *(T*)(data + 8) = value;
+        }
+
+        public bool HasValue => *(bool*)IL2CPP.il2cpp_object_unbox(Pointer);
+
+        public T Value => HasValue ? *(T*)(IL2CPP.il2cpp_object_unbox(Pointer) + 8) : throw new InvalidOperationException("Nullable object must have a value.");
+    }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+
+    /// <summary>A native type object: it holds its class, which also serves as its handle.</summary>
+    public class Type : Object
+    {
+        public Type(IntPtr pointer) : base(pointer) { }
+
+        public static Type internal_from_handle(IntPtr handle)
+        {
+            var type = IL2CPP.il2cpp_object_new(NativeHost.Class("System.RuntimeType"));
+            Marshal.WriteIntPtr(type + NativeHost.HeaderSize, handle);
+            return new Type(type);
+        }
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize) };
+
+        /// <summary>The class of this generic definition over the given arguments, one per name.</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var names = typeArguments.ToArray().Select(t => NativeHost.ClassAt(t.TypeHandle.value).Name);
+            var name = NativeHost.ClassAt(TypeHandle.value).Name + "[" + string.Join(",", names) + "]";
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeHost.Class(name)));
+        }
+    }
+
+    public class Delegate : Object
+    {
+        public Delegate(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A delegate whose list holds a's entries followed by b's.</summary>
+        public static Delegate Combine(Delegate a, Delegate b)
+        {
+            if (a == null) return b;
+            if (b == null) return a;
+            var items = DelegateSupport.InvocationList(a.Pointer).Concat(DelegateSupport.InvocationList(b.Pointer)).ToList();
+            return new Delegate(DelegateSupport.FromList(a.Pointer, items));
+        }
+
+        /// <summary>Source without the last run of b's entries; null when nothing is left.</summary>
+        public static Delegate Remove(Delegate source, Delegate value)
+        {
+            if (source == null || value == null) return source;
+            var items = DelegateSupport.InvocationList(source.Pointer);
+            var removed = DelegateSupport.InvocationList(value.Pointer);
+            for (int start = items.Count - removed.Count; start >= 0; start--)
+            {
+                if (!items.Skip(start).Take(removed.Count).SequenceEqual(removed)) continue;
+                items.RemoveRange(start, removed.Count);
+                var rest = DelegateSupport.FromList(source.Pointer, items);
+                return rest == IntPtr.Zero ? null : new Delegate(rest);
+            }
+            return source;
+        }
+    }
+
+    public class MulticastDelegate : Delegate
+    {
+        public MulticastDelegate(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.Serialization
+{
+    /// <summary>The base library's serialization store; its entries live with the stand-in host.</summary>
+    public class SerializationInfo : Object
+    {
+        static readonly Dictionary<IntPtr, Dictionary<string, IntPtr>> Stores = new Dictionary<IntPtr, Dictionary<string, IntPtr>>();
+
+        static SerializationInfo() { Il2CppClassPointerStore<SerializationInfo>.NativeClassPtr = NativeHost.Class("System.Runtime.Serialization.SerializationInfo"); }
+
+        public SerializationInfo(IntPtr pointer) : base(pointer) { }
+
+        public SerializationInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationInfo>.NativeClassPtr)) { }
+
+        Dictionary<string, IntPtr> Store
+        {
+            get
+            {
+                lock (Stores)
+                    return Stores.TryGetValue(Pointer, out var store) ? store : Stores[Pointer] = new Dictionary<string, IntPtr>();
+            }
+        }
+
+        public void AddValue(string name, string value) => Store.Add(name, IL2CPP.ManagedStringToIl2Cpp(value));
+
+        public void AddValue(string name, Object value) => Store.Add(name, IL2CPP.Il2CppObjectBaseToPtr(value));
+
+        public string GetString(string name) => IL2CPP.Il2CppStringToManaged(GetValue(name));
+
+        /// <summary>The native object kept under the name.</summary>
+        public IntPtr GetValue(string name) => Store.TryGetValue(name, out var value) ? value : throw new Il2CppException(new Exception("Member '" + name + "' was not found.").Pointer);
+    }
+
+    public class StreamingContext : ValueType
+    {
+        static StreamingContext() { Il2CppClassPointerStore<StreamingContext>.NativeClassPtr = NativeHost.Class("System.Runtime.Serialization.StreamingContext"); }
+
+        public StreamingContext(IntPtr pointer) : base(pointer) { }
+
+        public StreamingContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StreamingContext>.NativeClassPtr)) { }
+    }
+}
+
+namespace Il2CppSystem
+{
+    public class Func<TResult> : MulticastDelegate
+    {
+        static Func() { Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = NativeHost.Generic("System.Func`1", typeof(TResult)); }
+
+        public Func(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Func<T, TResult> : MulticastDelegate
+    {
+        static Func() { Il2CppClassPointerStore<Func<T,TResult>>.NativeClassPtr = NativeHost.Generic("System.Func`2", typeof(T), typeof(TResult)); }
+
+        public Func(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Lazy<T> : Object
+    {
+        static Lazy() { Il2CppClassPointerStore<Lazy<T>>.NativeClassPtr = NativeHost.Generic("System.Lazy`1", typeof(T)); }
+
+        public Lazy(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Il2CppSystem.Object
+    {
+        static IEnumerator() { Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = NativeHost.Class("System.Collections.IEnumerator"); }
+
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IEnumerable<T> : Il2CppSystem.Object
+    {
+        static IEnumerable() { Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.IEnumerable`1", typeof(T)); }
+
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IEnumerator<T> : Il2CppSystem.Object
+    {
+        static IEnumerator() { Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.IEnumerator`1", typeof(T)); }
+
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ICollection<T> : Il2CppSystem.Object
+    {
+        static ICollection() { Il2CppClassPointerStore<ICollection<T>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.ICollection`1", typeof(T)); }
+
+        public ICollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IList<T> : Il2CppSystem.Object
+    {
+        static IList() { Il2CppClassPointerStore<IList<T>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.IList`1", typeof(T)); }
+
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static IDictionary() { Il2CppClassPointerStore<IDictionary<TKey,TValue>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.IDictionary`2", typeof(TKey), typeof(TValue)); }
+
+        public IDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Threading.Tasks
+{
+    public class Task<TResult> : Il2CppSystem.Object
+    {
+        static Task() { Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr = NativeHost.Generic("System.Threading.Tasks.Task`1", typeof(TResult)); }
+
+        public Task(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.CompilerServices
+{
+    public class IAsyncStateMachine : Il2CppSystem.Object
+    {
+        static IAsyncStateMachine() { Il2CppClassPointerStore<IAsyncStateMachine>.NativeClassPtr = NativeHost.Class("System.Runtime.CompilerServices.IAsyncStateMachine"); }
+
+        public IAsyncStateMachine(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AsyncTaskMethodBuilder<TResult> : Il2CppSystem.ValueType
+    {
+        static AsyncTaskMethodBuilder() { Il2CppClassPointerStore<AsyncTaskMethodBuilder<TResult>>.NativeClassPtr = NativeHost.Generic("System.Runtime.CompilerServices.AsyncTaskMethodBuilder`1", typeof(TResult)); }
+
+        public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.CompilerServices
+{
+    public class ConfiguredTaskAwaitable<TResult> : Il2CppSystem.ValueType
+    {
+        public ConfiguredTaskAwaitable(IntPtr pointer) : base(pointer) { }
+
+        public class ConfiguredTaskAwaiter : Il2CppSystem.ValueType
+        {
+            static ConfiguredTaskAwaiter() { Il2CppClassPointerStore<ConfiguredTaskAwaiter>.NativeClassPtr = NativeHost.Generic("System.Runtime.CompilerServices.ConfiguredTaskAwaitable`1/ConfiguredTaskAwaiter", typeof(TResult)); }
+
+            public ConfiguredTaskAwaiter(IntPtr pointer) : base(pointer) { }
+        }
+    }
+}
+
+namespace Il2CppSystem.Security.Claims
+{
+    public class Claim : Il2CppSystem.Object
+    {
+        static Claim() { Il2CppClassPointerStore<Claim>.NativeClassPtr = NativeHost.Class("System.Security.Claims.Claim"); }
+
+        public Claim(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ClaimsIdentity : Il2CppSystem.Object
+    {
+        static ClaimsIdentity() { Il2CppClassPointerStore<ClaimsIdentity>.NativeClassPtr = NativeHost.Class("System.Security.Claims.ClaimsIdentity"); }
+
+        public ClaimsIdentity(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Security.Cryptography
+{
+    public class ECDsa : Il2CppSystem.Object
+    {
+        static ECDsa() { Il2CppClassPointerStore<ECDsa>.NativeClassPtr = NativeHost.Class("System.Security.Cryptography.ECDsa"); }
+
+        public ECDsa(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class RSAParameters : Il2CppSystem.ValueType
+    {
+        static RSAParameters() { Il2CppClassPointerStore<RSAParameters>.NativeClassPtr = NativeHost.Class("System.Security.Cryptography.RSAParameters"); }
+
+        public RSAParameters(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.InteropServices
+{
+    public abstract class SafeHandle : Il2CppSystem.Object
+    {
+        static SafeHandle() { Il2CppClassPointerStore<SafeHandle>.NativeClassPtr = NativeHost.Class("System.Runtime.InteropServices.SafeHandle"); }
+
+        public SafeHandle(IntPtr pointer) : base(pointer) { }
+
+        public abstract bool IsInvalid { get; }
+
+        public abstract bool ReleaseHandle();
+    }
+}
+
+namespace Il2CppSystem.Reflection
+{
+    public class MethodInfo : Il2CppSystem.Object
+    {
+        static MethodInfo() { Il2CppClassPointerStore<MethodInfo>.NativeClassPtr = NativeHost.Class("System.Reflection.MethodInfo"); }
+
+        public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The method over the given type arguments; its instances share the body given
+        /// for the generic method's token.</summary>
+        public MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) => this;
+    }
+}
+
+namespace Il2CppSystem.Diagnostics
+{
+    public enum TraceLevel
+    {
+        Off,
+        Error,
+        Warning,
+        Info,
+        Verbose
+    }
+}
