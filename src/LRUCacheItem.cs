@@ -72,7 +72,7 @@ public class LRUCacheItem<TKey, TValue> : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // DateTime is a value type, so the invoke returns it boxed; unboxing yields a pointer
             // to the raw struct, which the next line copies out.
-            void* value = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            void* value = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             return *(Il2CppSystem.DateTime*)value;
         }
     }

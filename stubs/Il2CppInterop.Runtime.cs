@@ -236,7 +236,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => NativeHost.Field(clazz, fieldName);
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => NativeHost.Method(clazz, token);
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => NativeHost.Method(clazz, (int)token);
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc) => NativeHost.Invoke(method, obj, (IntPtr*)param, out exc);
 
