@@ -46,6 +46,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<IntPtr, MethodInfo> Methods = new Dictionary<IntPtr, MethodInfo>();
         static readonly Dictionary<(string, int), NativeMethod> Bodies = new Dictionary<(string, int), NativeMethod>();
         static readonly Dictionary<string, Action<IntPtr>> Setups = new Dictionary<string, Action<IntPtr>>();
+        static readonly Dictionary<string, int> NamedTokens = new Dictionary<string, int>();
         static int fieldCount;
 
         /// <summary>Gives the body of a class's method, the class named as "Namespace.Name"; given
@@ -53,6 +54,16 @@ namespace Il2CppInterop.Runtime
         public static void SetBody(string className, int token, NativeMethod body)
         {
             lock (Gate) Bodies[(className, token)] = body;
+        }
+
+        /// <summary>Gives the body of a method found by name rather than by token.</summary>
+        public static void SetBody(string className, string methodName, NativeMethod body) => SetBody(className, TokenOf(methodName), body);
+
+        /// <summary>Methods found by name get their own tokens, below zero, one per name.</summary>
+        internal static int TokenOf(string methodName)
+        {
+            lock (Gate)
+                return NamedTokens.TryGetValue(methodName, out var token) ? token : NamedTokens[methodName] = -1 - NamedTokens.Count;
         }
 
         /// <summary>Gives the static setup that il2cpp_runtime_class_init runs once for a class.</summary>
@@ -237,6 +248,8 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => NativeHost.Field(clazz, fieldName);
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => NativeHost.Method(clazz, (int)token);
+
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) => NativeHost.Method(clazz, NativeHost.TokenOf(methodName));
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc) => NativeHost.Invoke(method, obj, (IntPtr*)param, out exc);
 
