@@ -18,6 +18,13 @@
     public static  class CollectionUtilities
     {
         private static readonly IntPtr NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_IEnumerable_1_T_0;
+
+        static CollectionUtilities()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("Microsoft.IdentityModel.Tokens.dll", "Microsoft.IdentityModel.Tokens", "CollectionUtilities");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "IsNullOrEmpty", "System.Boolean", "System.Collections.Generic.IEnumerable<T>");
+        }
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1670154, XrefRangeEnd = 1670155, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
@@ -38,6 +45,6 @@
         /// </summary>
         private sealed class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IEnumerable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_IEnumerable_1_T_0, IL2CPP.GetIl2CppClass("Microsoft.IdentityModel.Tokens.dll", "Microsoft.IdentityModel.Tokens", "CollectionUtilities"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }

@@ -69,7 +69,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long length) : base(NewArray(length, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] items) : this(items.Length)
+        public Il2CppStructArray(T[] items) : this((long)items.Length)
         {
             for (int i = 0; i < items.Length; i++) this[i] = items[i];
         }
@@ -91,7 +91,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long length) : base(NewArray(length, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] items) : this(items.Length)
+        public Il2CppReferenceArray(T[] items) : this((long)items.Length)
         {
             for (int i = 0; i < items.Length; i++) this[i] = items[i];
         }
