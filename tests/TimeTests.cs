@@ -1,18 +1,13 @@
 using System;
-using Il2CppInterop.Runtime;
 using Il2CppMicrosoft.IdentityModel.Tokens;
 using Xunit;
 
 public class TimeTests
 {
     [Fact]
-    public unsafe void UnixEpochIsReadFromTheNativeStaticField()
+    public void UnixEpochIsReadFromTheNativeStaticField()
     {
-        NativeHost.SetSetup("Microsoft.IdentityModel.Tokens.EpochTime", cls =>
-        {
-            Il2CppSystem.DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(cls, "UnixEpoch"), &epoch);
-        });
+        NativeLibrary.InstallTime();
 
         DateTime value = EpochTime.UnixEpoch;
 
