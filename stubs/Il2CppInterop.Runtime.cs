@@ -400,7 +400,7 @@ namespace Il2CppInterop.Runtime
         {
             if (items.Count == 0) return IntPtr.Zero;
             if (items.Count == 1) return items[0];
-            var array = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(items.Count);
+            var array = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>((long)items.Count);
             for (int i = 0; i < items.Count; i++) Marshal.WriteIntPtr(array.Pointer + NativeHost.HeaderSize + 8 + 8 * i, items[i]);
             var obj = NativeHost.NewObject(Marshal.ReadIntPtr(like), ListOffset + 8);
             Marshal.WriteIntPtr(obj + ListOffset, array.Pointer);
@@ -414,13 +414,14 @@ namespace Il2CppInterop.Runtime
             {
                 Delegate function;
                 lock (Gate) function = Functions[(int)Marshal.ReadInt64(single + FunctionOffset)];
-                var parameters = function.Method.GetParameters();
+                var invoke = function.GetType().GetMethod("Invoke");
+                var parameters = invoke.GetParameters();
                 var values = new object[parameters.Length];
                 for (int i = 0; i < values.Length; i++) values[i] = FromNative(parameters[i].ParameterType, args[i]);
                 object value;
                 try { value = function.DynamicInvoke(values); }
                 catch (TargetInvocationException e) { throw e.InnerException; }
-                result = ToNative(function.Method.ReturnType, value);
+                result = ToNative(invoke.ReturnType, value);
             }
             return result;
         }
