@@ -81,6 +81,9 @@ namespace Il2CppInterop.Runtime
             return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
         }
 
+        /// <summary>The boxed object whose data a value type's method receives.</summary>
+        public static IntPtr BoxOf(IntPtr data) => data - HeaderSize;
+
         /// <summary>Names of the class of a native object.</summary>
         public static string ClassNameOf(IntPtr obj) => ClassOf(obj).Name;
 

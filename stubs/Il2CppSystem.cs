@@ -290,6 +290,94 @@ namespace Il2CppSystem.Collections.Generic
         public IList(IntPtr pointer) : base(pointer) { }
     }
 
+    /// <summary>The base library's list: its count and a native array of element slots (strings
+    /// and objects as pointers, values boxed) kept in the object.</summary>
+    public unsafe class List<T> : Il2CppSystem.Object
+    {
+        const int ItemsOffset = NativeHost.HeaderSize, CountOffset = NativeHost.HeaderSize + 8;
+
+        static List() { Il2CppClassPointerStore<List<T>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.List`1", typeof(T)); }
+
+        public List(IntPtr pointer) : base(pointer) { }
+
+        public List() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr)) { }
+
+        public int Count => Marshal.ReadInt32(Pointer + CountOffset);
+
+        IntPtr Items => Marshal.ReadIntPtr(Pointer + ItemsOffset);
+
+        public void Add(T item)
+        {
+            var count = Count;
+            var items = Items;
+            if (items == IntPtr.Zero || new Il2CppReferenceArray<Object>(items).Length == count)
+            {
+                var grown = new Il2CppReferenceArray<Object>((long)Math.Max(4, 2 * count));
+                if (items != IntPtr.Zero) Buffer.MemoryCopy((void*)(items + NativeHost.HeaderSize + 8), (void*)(grown.Pointer + NativeHost.HeaderSize + 8), 8 * count, 8 * count);
+                Marshal.WriteIntPtr(Pointer + ItemsOffset, items = grown.Pointer);
+            }
+            Marshal.WriteIntPtr(items + NativeHost.HeaderSize + 8 + 8 * count, DelegateSupport.ToNative(typeof(T), item));
+            Marshal.WriteInt32(Pointer + CountOffset, count + 1);
+        }
+
+        public T this[int index]
+        {
+            get
+            {
+                if ((uint)index >= (uint)Count) throw new ArgumentOutOfRangeException(nameof(index));
+                var slot = Marshal.ReadIntPtr(Items + NativeHost.HeaderSize + 8 + 8 * index);
+                return (T)DelegateSupport.FromNative(typeof(T), typeof(T).IsPrimitive ? IL2CPP.il2cpp_object_unbox(slot) : slot);
+            }
+        }
+    }
+
+    /// <summary>The base library's dictionary: a list of keys and a list of values, in the order
+    /// added.</summary>
+    public class Dictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static Dictionary() { Il2CppClassPointerStore<Dictionary<TKey,TValue>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.Dictionary`2", typeof(TKey), typeof(TValue)); }
+
+        public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public Dictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey,TValue>>.NativeClassPtr))
+        {
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize, new List<TKey>().Pointer);
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize + 8, new List<TValue>().Pointer);
+        }
+
+        public List<TKey> Keys => new List<TKey>(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize));
+
+        List<TValue> Values => new List<TValue>(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize + 8));
+
+        public int Count => Keys.Count;
+
+        int IndexOf(TKey key)
+        {
+            var keys = Keys;
+            for (int i = 0; i < keys.Count; i++) if (Equals(keys[i], key)) return i;
+            return -1;
+        }
+
+        public bool ContainsKey(TKey key) => IndexOf(key) >= 0;
+
+        public void Add(TKey key, TValue value)
+        {
+            if (ContainsKey(key)) throw new Il2CppInterop.Runtime.Il2CppException(new Exception("An item with the same key has already been added. Key: " + key).Pointer);
+            Keys.Add(key);
+            Values.Add(value);
+        }
+
+        public TValue this[TKey key]
+        {
+            get
+            {
+                var index = IndexOf(key);
+                if (index < 0) throw new Il2CppInterop.Runtime.Il2CppException(new Exception("The given key '" + key + "' was not present in the dictionary.").Pointer);
+                return Values[index];
+            }
+        }
+    }
+
     public class IDictionary<TKey, TValue> : Il2CppSystem.Object
     {
         static IDictionary() { Il2CppClassPointerStore<IDictionary<TKey,TValue>>.NativeClassPtr = NativeHost.Generic("System.Collections.Generic.IDictionary`2", typeof(TKey), typeof(TValue)); }
@@ -300,11 +388,46 @@ namespace Il2CppSystem.Collections.Generic
 
 namespace Il2CppSystem.Threading.Tasks
 {
+    /// <summary>The base library's task: its state (0 running, 1 done, 2 faulted), then its
+    /// result or exception.</summary>
     public class Task<TResult> : Il2CppSystem.Object
     {
+        const int StateOffset = NativeHost.HeaderSize, ValueOffset = NativeHost.HeaderSize + 8;
+
         static Task() { Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr = NativeHost.Generic("System.Threading.Tasks.Task`1", typeof(TResult)); }
 
         public Task(IntPtr pointer) : base(pointer) { }
+
+        public Task() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr)) { }
+
+        public bool IsCompleted => Marshal.ReadInt32(Pointer + StateOffset) != 0;
+
+        public bool TrySetResult(TResult result) => Complete(1, DelegateSupport.ToNative(typeof(TResult), result));
+
+        public bool TrySetException(Exception exception) => Complete(2, exception.Pointer);
+
+        bool Complete(int state, IntPtr value)
+        {
+            if (IsCompleted) return false;
+            Marshal.WriteIntPtr(Pointer + ValueOffset, value);
+            Marshal.WriteInt32(Pointer + StateOffset, state);
+            return true;
+        }
+
+        /// <summary>The result; a faulted task throws its exception, a running one cannot block here.</summary>
+        public TResult Result
+        {
+            get
+            {
+                var value = Marshal.ReadIntPtr(Pointer + ValueOffset);
+                switch (Marshal.ReadInt32(Pointer + StateOffset))
+                {
+                    case 1: return (TResult)DelegateSupport.FromNative(typeof(TResult), typeof(TResult).IsPrimitive ? IL2CPP.il2cpp_object_unbox(value) : value);
+                    case 2: throw new Il2CppInterop.Runtime.Il2CppException(value);
+                    default: throw new InvalidOperationException("the task has not completed");
+                }
+            }
+        }
     }
 }
 
@@ -322,6 +445,17 @@ namespace Il2CppSystem.Runtime.CompilerServices
         static AsyncTaskMethodBuilder() { Il2CppClassPointerStore<AsyncTaskMethodBuilder<TResult>>.NativeClassPtr = NativeHost.Generic("System.Runtime.CompilerServices.AsyncTaskMethodBuilder`1", typeof(TResult)); }
 
         public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The builder's task, kept as the first word of its data.</summary>
+        public Threading.Tasks.Task<TResult> Task
+        {
+            get
+            {
+                var data = IL2CPP.il2cpp_object_unbox(Pointer);
+                if (Marshal.ReadIntPtr(data) == IntPtr.Zero) Marshal.WriteIntPtr(data, new Threading.Tasks.Task<TResult>().Pointer);
+                return new Threading.Tasks.Task<TResult>(Marshal.ReadIntPtr(data));
+            }
+        }
     }
 }
 
