@@ -227,10 +227,10 @@ namespace Il2CppInterop.Runtime
         static Il2CppClassPointerStore()
         {
             var type = typeof(T);
-            if (type.IsPrimitive || type == typeof(string))
+            if (type.IsPrimitive || type == typeof(string) || type.IsEnum)
             {
-                var info = NativeHost.ClassNamed("System." + type.Name);
-                if (type.IsPrimitive) info.ValueSize = Marshal.SizeOf(type);
+                var info = NativeHost.ClassNamed(type.IsEnum ? type.FullName : "System." + type.Name);
+                if (type.IsPrimitive || type.IsEnum) info.ValueSize = Marshal.SizeOf(type.IsEnum ? Enum.GetUnderlyingType(type) : type);
                 NativeClassPtr = info.Pointer;
             }
             else
