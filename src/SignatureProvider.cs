@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppMicrosoft.IdentityModel.Tokens
 {
-    public abstract class SignatureProvider : Il2CppSystem.Object
+    public class SignatureProvider : Il2CppSystem.Object
     {
         static SignatureProvider()
         {

@@ -180,13 +180,23 @@ namespace Il2CppInterop.Runtime
             setup?.Invoke(cls);
         }
 
+        /// <summary>The body of a class's method; a generic class's instances share the body given
+        /// for its definition (the name without its type arguments).</summary>
+        static NativeMethod BodyOf(string className, int token)
+        {
+            if (Bodies.TryGetValue((className, token), out var body)) return body;
+            var definition = className;
+            while (definition.Contains('[')) definition = System.Text.RegularExpressions.Regex.Replace(definition, @"\[[^\[\]]*\]", "");
+            return Bodies.TryGetValue((definition, token), out body) ? body : null;
+        }
+
         /// <summary>The body given for the object's own class under the method's token overrides it.</summary>
         internal static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
         {
             var token = MethodAt(method).Token;
             var own = ClassOf(obj);
             lock (Gate)
-                return Bodies.ContainsKey((own.Name, token)) ? Method(own.Pointer, token) : method;
+                return BodyOf(own.Name, token) != null ? Method(own.Pointer, token) : method;
         }
 
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, IntPtr* args, out IntPtr exc)
@@ -194,7 +204,7 @@ namespace Il2CppInterop.Runtime
             exc = IntPtr.Zero;
             var info = MethodAt(method);
             NativeMethod body;
-            lock (Gate) Bodies.TryGetValue((info.Class.Name, info.Token), out body);
+            lock (Gate) body = BodyOf(info.Class.Name, info.Token);
             try
             {
                 if (body != null) return body(obj, args);

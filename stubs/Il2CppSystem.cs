@@ -320,6 +320,15 @@ namespace Il2CppSystem.Collections.Generic
             Marshal.WriteInt32(Pointer + CountOffset, count + 1);
         }
 
+        public void RemoveAt(int index)
+        {
+            var count = Count;
+            if ((uint)index >= (uint)count) throw new ArgumentOutOfRangeException(nameof(index));
+            var data = Items + NativeHost.HeaderSize + 8;
+            Buffer.MemoryCopy((void*)(data + 8 * (index + 1)), (void*)(data + 8 * index), 8 * (count - index - 1), 8 * (count - index - 1));
+            Marshal.WriteInt32(Pointer + CountOffset, count - 1);
+        }
+
         public T this[int index]
         {
             get
@@ -365,6 +374,15 @@ namespace Il2CppSystem.Collections.Generic
             if (ContainsKey(key)) throw new Il2CppInterop.Runtime.Il2CppException(new Exception("An item with the same key has already been added. Key: " + key).Pointer);
             Keys.Add(key);
             Values.Add(value);
+        }
+
+        public bool Remove(TKey key)
+        {
+            var index = IndexOf(key);
+            if (index < 0) return false;
+            Keys.RemoveAt(index);
+            Values.RemoveAt(index);
+            return true;
         }
 
         public TValue this[TKey key]
