@@ -30,6 +30,8 @@ void Show(string job, Func<object> step)
 NativeLibrary.InstallTime();
 NativeLibrary.InstallValidators();
 NativeLibrary.InstallInterfaces();
+NativeLibrary.InstallCaches();
+NativeLibrary.InstallJson();
 
 var now = DateTime.UtcNow;
 var parameters = new TokenValidationParameters
@@ -80,5 +82,54 @@ Show("Issuer by the caller's validators", () => Validators.ValidateIssuer("https
 parameters.IssuerValidator = upper + log - log;
 Show("Issuer after removing one", () => Validators.ValidateIssuer("https://issuer.example", token, parameters));
 
+// 12. Keys and credentials
+var rsaKey = NativeLibrary.NewKey(new byte[256], true, "rsa-1");
+Show("Key", () => "size " + rsaKey.KeySize + ", private key " + rsaKey.PrivateKeyStatus);
+var credentials = new SigningCredentials(rsaKey, "RS256");
+Show("Signing credentials", () => credentials.Algorithm + " with " + NativeLibrary.KeyIdOf(credentials.Key));
+Show("Signing credentials without an algorithm (mistake)", () => new SigningCredentials(rsaKey, ""));
+var kek = NativeLibrary.NewKey(Convert.FromHexString("000102030405060708090A0B0C0D0E0F"), false, "kek");
+var wrapProvider = NativeLibrary.NewKeyWrapProvider(kek, "A128KW");
+var wrapped = wrapProvider.WrapKey(Convert.FromHexString("00112233445566778899AABBCCDDEEFF"));
+Show("Wrapped key", () => Convert.ToHexString(wrapped.ToArray()));
+Show("Unwrapped key", () => Convert.ToHexString(wrapProvider.UnwrapKey(wrapped).ToArray()));
+wrapProvider.Dispose();
+Show("Key wrap after Dispose (mistake)", () => wrapProvider.WrapKey(new byte[16]));
+var encrypted = new AuthenticatedEncryptionResult(kek, new byte[] { 1, 2, 3 }, new byte[12], new byte[16]);
+Show("Encryption result", () => encrypted.Ciphertext.Length + " bytes of ciphertext, " + encrypted.IV.Length + "-byte IV, " + encrypted.AuthenticationTag.Length + "-byte tag");
+Show("AesAead without a tag (mistake)", () => { AesAead.CheckArgumentsForNull(new byte[12], new byte[1], new byte[1], null); return "checked"; });
+var handle = NativeLibrary.NewKeyHandle(7);
+Show("Key handle", () => "invalid " + handle.IsInvalid + ", released " + handle.ReleaseHandle() + ", invalid " + handle.IsInvalid);
+
+// 13. Caches and pools
+var providerCache = NativeLibrary.NewCryptoProviderCache();
+var signatureProvider = NativeLibrary.NewSignatureProvider(rsaKey, "RS256");
+Show("Crypto provider cache", () => providerCache.GetCacheKey(signatureProvider) + ": added " + providerCache.TryAdd(signatureProvider) + ", again " + providerCache.TryAdd(signatureProvider) + ", removed " + providerCache.TryRemove(signatureProvider));
+var item = NativeLibrary.NewCacheItem("kid-1", "RS256", now.AddMinutes(5));
+Show("LRU cache item", () => item.Key + " = " + item.Value + " until " + item.ExpirationTime + ", equals a copy " + item.Equals(NativeLibrary.NewCacheItem("kid-1", "other", now)));
+var pool = new DisposableObjectPool<Il2CppSystem.Object>(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<Il2CppSystem.Object>>(new Func<Il2CppSystem.Object>(() => new Il2CppSystem.Object())));
+var pooled = pool.Allocate();
+NativeLibrary.Free(pool, pooled);
+Show("Object pool", () => pool.Items.Length + " slots, freed instance reused " + (pool.Allocate().Pointer == pooled.Pointer));
+
+// 14. Provider and replay-cache interfaces
+var cryptoProvider = NativeLibrary.NewCryptoProvider("RS256");
+Show("Crypto provider", () => "RS256 " + cryptoProvider.IsSupportedAlgorithm("RS256") + ", HS256 " + cryptoProvider.IsSupportedAlgorithm("HS256") + ", created " + NativeHost.ClassNameOf(cryptoProvider.Create("RS256").Pointer));
+Show("Replay cache", () => "seen eyJ.sample " + parameters.TokenReplayCache.TryFind("eyJ.sample") + ", seen eyJ.other " + parameters.TokenReplayCache.TryFind("eyJ.other"));
+
 // 15. Time
 Show("UnixEpoch", () => EpochTime.UnixEpoch);
+
+// 16. JSON/BSON
+var bson = NativeLibrary.NewBsonWriter();
+bson.AddToken(NativeLibrary.NewBsonToken(NativeLibrary.BsonObject));
+bson._propertyName = "_id";
+bson.WriteObjectId(new byte[12]);
+bson._propertyName = "name";
+bson.WriteRegex("^a", "i");
+Show("BSON document", () => NativeLibrary.Children(bson._root.Pointer).Count + " elements: " + NativeLibrary.Names(bson._root.Pointer)[0] + ", " + NativeLibrary.Names(bson._root.Pointer)[1]);
+Show("BSON value without a property name (mistake)", () => { bson.WriteRegex("b", ""); return "written"; });
+var resolver = NativeLibrary.NewContractResolver();
+Show("Contract for string", () => NativeHost.ClassNameOf(resolver.ResolveContract(NativeLibrary.TypeOf<string>()).Pointer));
+Show("Binder", () => NativeHost.ClassName(NativeLibrary.NewSerializationBinder(NativeLibrary.TypeOf<string>()).BindToType("mscorlib", "System.String").TypeHandle.value));
+Show("Trace level", () => NativeLibrary.NewTraceWriter(Il2CppSystem.Diagnostics.TraceLevel.Info).LevelFilter);

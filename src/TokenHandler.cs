@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppMicrosoft.IdentityModel.Tokens
 {
-    public abstract class TokenHandler : Il2CppSystem.Object
+    public class TokenHandler : Il2CppSystem.Object
     {
         static TokenHandler()
         {

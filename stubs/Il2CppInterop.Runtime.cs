@@ -84,6 +84,9 @@ namespace Il2CppInterop.Runtime
         /// <summary>The boxed object whose data a value type's method receives.</summary>
         public static IntPtr BoxOf(IntPtr data) => data - HeaderSize;
 
+        /// <summary>The name of a native class.</summary>
+        public static string ClassName(IntPtr cls) => ClassAt(cls).Name;
+
         /// <summary>Names of the class of a native object.</summary>
         public static string ClassNameOf(IntPtr obj) => ClassOf(obj).Name;
 

@@ -128,6 +128,8 @@ namespace Il2CppSystem
     /// <summary>A native type object: it holds its class, which also serves as its handle.</summary>
     public class Type : Object
     {
+        static Type() { Il2CppClassPointerStore<Type>.NativeClassPtr = NativeHost.Class("System.Type"); }
+
         public Type(IntPtr pointer) : base(pointer) { }
 
         public static Type internal_from_handle(IntPtr handle)

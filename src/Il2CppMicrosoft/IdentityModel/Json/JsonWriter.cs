@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppMicrosoft.IdentityModel.Json
 {
-    public abstract class JsonWriter : Il2CppSystem.Object
+    public class JsonWriter : Il2CppSystem.Object
     {
         static JsonWriter()
         {

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppMicrosoft.IdentityModel.Json.Bson
 {
-    public abstract class BsonToken : Il2CppSystem.Object
+    public class BsonToken : Il2CppSystem.Object
     {
         static BsonToken()
         {

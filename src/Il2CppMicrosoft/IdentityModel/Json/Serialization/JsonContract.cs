@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppMicrosoft.IdentityModel.Json.Serialization
 {
-    public abstract class JsonContract : Il2CppSystem.Object
+    public class JsonContract : Il2CppSystem.Object
     {
         static JsonContract()
         {
