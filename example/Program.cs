@@ -32,8 +32,10 @@ NativeLibrary.InstallValidators();
 NativeLibrary.InstallInterfaces();
 NativeLibrary.InstallCaches();
 NativeLibrary.InstallJson();
+NativeLibrary.InstallUtilities();
 
 var now = DateTime.UtcNow;
+var rsaKey = NativeLibrary.NewKey(new byte[256], true, "rsa-1");
 var parameters = new TokenValidationParameters
 {
     ValidAudiences = Strings("https://api.example"),
@@ -82,8 +84,43 @@ Show("Issuer by the caller's validators", () => Validators.ValidateIssuer("https
 parameters.IssuerValidator = upper + log - log;
 Show("Issuer after removing one", () => Validators.ValidateIssuer("https://issuer.example", token, parameters));
 
+// 8. JSON web keys
+var jwk = new JsonWebKey(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonWebKey>.NativeClassPtr))
+{
+    _Kty_k__BackingField = "RSA",
+    _N_k__BackingField = Convert.ToBase64String(new byte[256]).TrimEnd('=').Replace('/', '_'),
+    _E_k__BackingField = "AQAB",
+};
+Show("JSON web key", () => jwk.Kty + ", " + jwk.KeySize + " bits, private key " + jwk.HasPrivateKey + ", exponent " + Convert.ToHexString(jwk.CreateRsaParameters().Exponent.ToArray()));
+Show("RSA parameters of a key without a modulus (mistake)", () => new JsonWebKey(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonWebKey>.NativeClassPtr)).CreateRsaParameters());
+
+// 9. Token utilities
+var claims = new List<Il2CppSystem.Security.Claims.Claim>();
+claims.Add(new Il2CppSystem.Security.Claims.Claim("sub", "alice"));
+claims.Add(new Il2CppSystem.Security.Claims.Claim("role", "admin"));
+claims.Add(new Il2CppSystem.Security.Claims.Claim("role", "user"));
+var claimDictionary = TokenUtilities.CreateDictionaryFromClaims(claims.Cast<IEnumerable<Il2CppSystem.Security.Claims.Claim>>()).Cast<Dictionary<string, Il2CppSystem.Object>>();
+Show("Claims dictionary", () => claimDictionary.Count + " types, sub = " + IL2CPP.Il2CppStringToManaged(claimDictionary["sub"].Pointer) + ", " + claimDictionary["role"].Cast<List<Il2CppSystem.Object>>().Count + " roles");
+parameters.IssuerSigningKey = rsaKey;
+var keyIterator = TokenUtilities.GetAllSigningKeys(parameters).Cast<TokenUtilities._GetAllSigningKeys_d__5>().System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator().Cast<TokenUtilities._GetAllSigningKeys_d__5>();
+Show("Signing keys of the parameters", () => { var ids = ""; while (keyIterator.MoveNext()) ids += NativeLibrary.KeyIdOf(keyIterator.System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__Current) + " "; return ids.Trim(); });
+Show("Recoverable exception", () => TokenUtilities.IsRecoverableException(new SecurityTokenInvalidIssuerException("issuer")));
+Show("IsNullOrEmpty of no audiences", () => CollectionUtilities.IsNullOrEmpty(Strings()));
+
+// 10. Validation results
+NativeLibrary.SetClaims(token, new Il2CppSystem.Security.Claims.Claim("sub", "alice"));
+var result = new TokenValidationResult(token, NativeLibrary.NewTokenHandler(), parameters, token.Issuer) { _isValid = true };
+Show("Validation result", () => "valid " + result.IsValid + ", issuer " + result.Issuer + ", identity with " + result.ClaimsIdentity.Claims.Cast<List<Il2CppSystem.Security.Claims.Claim>>().Count + " claim(s)");
+
+// 11. Tokens, descriptors, handlers, configurations
+Show("Token", () => token.UnsafeToString() + " from " + token.Issuer + ", valid " + token.ValidFrom + " to " + token.ValidTo);
+var descriptor = new SecurityTokenDescriptor { Audience = "https://api.example", Issuer = token.Issuer, Expires = new NullableDate(token.ValidTo) };
+Show("Descriptor", () => descriptor.Issuer + " for " + descriptor.Audience + " until " + descriptor.Expires.Value);
+Show("Handler reads eyJh.eyJz.c2ln", () => NativeLibrary.NewTokenHandler().CanReadToken("eyJh.eyJz.c2ln"));
+var configuration = new BaseConfiguration(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseConfiguration>.NativeClassPtr)) { _Issuer_k__BackingField = "https://issuer.example" };
+Show("Configuration issuer", () => configuration.Issuer);
+
 // 12. Keys and credentials
-var rsaKey = NativeLibrary.NewKey(new byte[256], true, "rsa-1");
 Show("Key", () => "size " + rsaKey.KeySize + ", private key " + rsaKey.PrivateKeyStatus);
 var credentials = new SigningCredentials(rsaKey, "RS256");
 Show("Signing credentials", () => credentials.Algorithm + " with " + NativeLibrary.KeyIdOf(credentials.Key));

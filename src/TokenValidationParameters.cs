@@ -15,6 +15,8 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
     {
         private static readonly IntPtr NativeFieldInfoPtr__AudienceValidator_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__IgnoreTrailingSlashWhenValidatingAudience_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__IssuerSigningKey_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__IssuerSigningKeys_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__IssuerSigningKeyValidator_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__IssuerValidator_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__LifetimeValidator_k__BackingField;
@@ -31,6 +33,8 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr__AudienceValidator_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<AudienceValidator>k__BackingField");
             NativeFieldInfoPtr__IgnoreTrailingSlashWhenValidatingAudience_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<IgnoreTrailingSlashWhenValidatingAudience>k__BackingField");
+            NativeFieldInfoPtr__IssuerSigningKey_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<IssuerSigningKey>k__BackingField");
+            NativeFieldInfoPtr__IssuerSigningKeys_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<IssuerSigningKeys>k__BackingField");
             NativeFieldInfoPtr__IssuerSigningKeyValidator_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<IssuerSigningKeyValidator>k__BackingField");
             NativeFieldInfoPtr__IssuerValidator_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<IssuerValidator>k__BackingField");
             NativeFieldInfoPtr__LifetimeValidator_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<LifetimeValidator>k__BackingField");
@@ -69,6 +73,18 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
         {
             get => *(bool*)FieldAddress(NativeFieldInfoPtr__IgnoreTrailingSlashWhenValidatingAudience_k__BackingField);
             set => *(bool*)FieldAddress(NativeFieldInfoPtr__IgnoreTrailingSlashWhenValidatingAudience_k__BackingField) = value;
+        }
+
+        public SecurityKey IssuerSigningKey
+        {
+            get => GetObject<SecurityKey>(NativeFieldInfoPtr__IssuerSigningKey_k__BackingField);
+            set => SetObject(NativeFieldInfoPtr__IssuerSigningKey_k__BackingField, value);
+        }
+
+        public Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey> IssuerSigningKeys
+        {
+            get => GetObject<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(NativeFieldInfoPtr__IssuerSigningKeys_k__BackingField);
+            set => SetObject(NativeFieldInfoPtr__IssuerSigningKeys_k__BackingField, value);
         }
 
         public IssuerSigningKeyValidator IssuerSigningKeyValidator

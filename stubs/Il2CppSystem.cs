@@ -244,11 +244,39 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Lazy<T> : Object
+    /// <summary>The base library's lazy value: its factory, whether the value is made, the value.</summary>
+    public unsafe class Lazy<T> : Object
     {
+        const int FactoryOffset = NativeHost.HeaderSize, CreatedOffset = NativeHost.HeaderSize + 8, ValueOffset = NativeHost.HeaderSize + 16;
+
         static Lazy() { Il2CppClassPointerStore<Lazy<T>>.NativeClassPtr = NativeHost.Generic("System.Lazy`1", typeof(T)); }
 
         public Lazy(IntPtr pointer) : base(pointer) { }
+
+        public Lazy(Func<T> valueFactory) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Lazy<T>>.NativeClassPtr))
+        {
+            Marshal.WriteIntPtr(Pointer + FactoryOffset, valueFactory?.Pointer ?? throw new Il2CppInterop.Runtime.Il2CppException(new Exception("Value cannot be null. (Parameter 'valueFactory')").Pointer));
+        }
+
+        public bool IsValueCreated => Marshal.ReadByte(Pointer + CreatedOffset) != 0;
+
+        /// <summary>The value, made by the factory's Invoke on first use.</summary>
+        public T Value
+        {
+            get
+            {
+                if (!IsValueCreated)
+                {
+                    var factory = Marshal.ReadIntPtr(Pointer + FactoryOffset);
+                    var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Marshal.ReadIntPtr(factory), false, "Invoke", typeof(T).Name), factory, null, out var exc);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                    Marshal.WriteIntPtr(Pointer + ValueOffset, value);
+                    Marshal.WriteByte(Pointer + CreatedOffset, 1);
+                }
+                var slot = Marshal.ReadIntPtr(Pointer + ValueOffset);
+                return (T)DelegateSupport.FromNative(typeof(T), typeof(T).IsPrimitive ? IL2CPP.il2cpp_object_unbox(slot) : slot);
+            }
+        }
     }
 }
 
@@ -496,18 +524,56 @@ namespace Il2CppSystem.Runtime.CompilerServices
 
 namespace Il2CppSystem.Security.Claims
 {
+    /// <summary>The base library's claim: its type, value and value type, kept in the object.</summary>
     public class Claim : Il2CppSystem.Object
     {
+        const string StringType = "http://www.w3.org/2001/XMLSchema#string";
+
         static Claim() { Il2CppClassPointerStore<Claim>.NativeClassPtr = NativeHost.Class("System.Security.Claims.Claim"); }
 
         public Claim(IntPtr pointer) : base(pointer) { }
+
+        public Claim(string type, string value) : this(type, value, StringType) { }
+
+        public Claim(string type, string value, string valueType) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Claim>.NativeClassPtr))
+        {
+            if (type == null || value == null) throw new Il2CppInterop.Runtime.Il2CppException(new Exception("Value cannot be null. (Parameter '" + (type == null ? "type" : "value") + "')").Pointer);
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize, IL2CPP.ManagedStringToIl2Cpp(type));
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize + 8, IL2CPP.ManagedStringToIl2Cpp(value));
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize + 16, IL2CPP.ManagedStringToIl2Cpp(valueType ?? StringType));
+        }
+
+        public string Type => IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize));
+
+        public string Value => IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize + 8));
+
+        public string ValueType => IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize + 16));
     }
 
+    /// <summary>The base library's identity: its claims (a list) and authentication type.</summary>
     public class ClaimsIdentity : Il2CppSystem.Object
     {
         static ClaimsIdentity() { Il2CppClassPointerStore<ClaimsIdentity>.NativeClassPtr = NativeHost.Class("System.Security.Claims.ClaimsIdentity"); }
 
         public ClaimsIdentity(IntPtr pointer) : base(pointer) { }
+
+        public ClaimsIdentity(Collections.Generic.IEnumerable<Claim> claims, string authenticationType) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClaimsIdentity>.NativeClassPtr))
+        {
+            var own = new Collections.Generic.List<Claim>();
+            if (claims != null)
+            {
+                var given = claims.Cast<Collections.Generic.List<Claim>>();
+                for (int i = 0; i < given.Count; i++) own.Add(given[i]);
+            }
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize, own.Pointer);
+            Marshal.WriteIntPtr(Pointer + NativeHost.HeaderSize + 8, IL2CPP.ManagedStringToIl2Cpp(authenticationType));
+        }
+
+        public Collections.Generic.IEnumerable<Claim> Claims => new Collections.Generic.IEnumerable<Claim>(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize));
+
+        public string AuthenticationType => IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(Pointer + NativeHost.HeaderSize + 8));
+
+        public bool IsAuthenticated => !string.IsNullOrEmpty(AuthenticationType);
     }
 }
 
@@ -522,9 +588,31 @@ namespace Il2CppSystem.Security.Cryptography
 
     public class RSAParameters : Il2CppSystem.ValueType
     {
-        static RSAParameters() { Il2CppClassPointerStore<RSAParameters>.NativeClassPtr = NativeHost.Class("System.Security.Cryptography.RSAParameters"); }
+        static RSAParameters()
+        {
+            var cls = NativeHost.Class("System.Security.Cryptography.RSAParameters");
+            NativeHost.ClassAt(cls).ValueSize = 64;
+            Il2CppClassPointerStore<RSAParameters>.NativeClassPtr = cls;
+        }
 
         public RSAParameters(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The part at the given place of the parameters' data: Modulus, Exponent, D, P,
+        /// Q, DP, DQ, InverseQ, one array each.</summary>
+        Il2CppStructArray<byte> Part(int index)
+        {
+            var array = Marshal.ReadIntPtr(IL2CPP.il2cpp_object_unbox(Pointer) + 8 * index);
+            return array == IntPtr.Zero ? null : new Il2CppStructArray<byte>(array);
+        }
+
+        public Il2CppStructArray<byte> Modulus => Part(0);
+        public Il2CppStructArray<byte> Exponent => Part(1);
+        public Il2CppStructArray<byte> D => Part(2);
+        public Il2CppStructArray<byte> P => Part(3);
+        public Il2CppStructArray<byte> Q => Part(4);
+        public Il2CppStructArray<byte> DP => Part(5);
+        public Il2CppStructArray<byte> DQ => Part(6);
+        public Il2CppStructArray<byte> InverseQ => Part(7);
     }
 }
 
