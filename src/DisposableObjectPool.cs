@@ -127,7 +127,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
         void** intPtr = null;
         System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        // With unboxStructValues set, a value-type T is unboxed from the returned object, and a
+        // With valueTypeWouldBeBoxed set, a value-type T is unboxed from the returned object, and a
         // reference-type T is wrapped.
         return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
