@@ -213,7 +213,8 @@ public static unsafe partial class NativeLibrary
         {
             var token = *At(self, Result, "<SecurityToken>k__BackingField");
             var claims = token == IntPtr.Zero ? new List<Claim>() : new List<Claim>(*At(token, SampleToken, "claims") == IntPtr.Zero ? new List<Claim>().Pointer : *At(token, SampleToken, "claims"));
-            return new ClaimsIdentity(claims.Cast<IEnumerable<Claim>>(), token == IntPtr.Zero ? null : "AuthenticationTypes.Federation").Pointer;
+            var handler = *At(self, Result, "_tokenHandler");
+            return new ClaimsIdentity(claims.Cast<IEnumerable<Claim>>(), token == IntPtr.Zero || handler == IntPtr.Zero ? null : NativeHost.ClassNameOf(handler)).Pointer;
         });
         NativeHost.SetBody(Result, 100666426, (self, args) =>
         {
