@@ -1,12 +1,14 @@
 /*
  * Wraps a native delegate type that builds an ECDsa key from a JsonWebKey and a flag. The static
  * constructor stores the native class pointer and resolves its constructor and Invoke handles by
- * token. The operators turn a managed Func into the native delegate, and combine or remove
- * delegates through native Delegate methods, casting results back to this type.
+ * token. Invoke calls the delegate through the runtime. The operators turn a managed Func into the
+ * native delegate, and combine or remove delegates through native Delegate methods, casting
+ * results back to this type.
  */
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppMicrosoft.IdentityModel.Tokens
 {
@@ -26,6 +28,18 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
 
         public CreateECDsaDelegate(nint pointer) : base(pointer)
         {
+        }
+
+        public unsafe Il2CppSystem.Security.Cryptography.ECDsa Invoke(JsonWebKey jsonWebKey, bool usePrivateKey)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(jsonWebKey);
+            // The bool is a value type, so its slot holds a pointer to the value.
+            args[1] = (IntPtr)(&usePrivateKey);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_ECDsa_JsonWebKey_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Security.Cryptography.ECDsa>(result);
         }
 
         public static implicit operator CreateECDsaDelegate(System.Func<JsonWebKey, bool, Il2CppSystem.Security.Cryptography.ECDsa> a)

@@ -65,7 +65,6 @@ public class DelegateTests
             var rest = type.GetMethod("op_Subtraction").Invoke(null, new[] { both, first });
             Assert.Null(type.GetMethod("op_Subtraction").Invoke(null, new[] { first, first }));
             var invoke = type.GetMethod("Invoke");
-            if (invoke == null) continue;
             var arguments = invoke.GetParameters().Select((p, i) => Make(p.ParameterType, i)).ToArray();
             var expected = arguments.Select(Describe).ToArray();
             calls.Clear();
