@@ -46,29 +46,29 @@ var parameters = new TokenValidationParameters
 };
 var token = NativeLibrary.NewToken("https://issuer.example", now.AddHours(-1), now.AddHours(1));
 
-// 1. Audience
+// Audience
 Show("Audience https://api.example", () => { Validators.ValidateAudience(Strings("https://api.example"), token, parameters); return "valid"; });
 Show("Audience https://other.example", () => { Validators.ValidateAudience(Strings("https://other.example"), token, parameters); return "valid"; });
 Show("AudiencesMatchIgnoringTrailingSlash", () => Validators.AudiencesMatchIgnoringTrailingSlash("https://api.example/", "https://api.example"));
-// 2. Issuer
+// Issuer
 Show("Issuer", () => Validators.ValidateIssuer(token.Issuer, token, parameters));
 Show("Issuer (async)", () => Validators.ValidateIssuerAsync(token.Issuer, token, parameters, null).Result);
-// 3. Lifetime
+// Lifetime
 Show("Lifetime", () => { Validators.ValidateLifetime(new NullableDate(token.ValidFrom), new NullableDate(token.ValidTo), token, parameters); return "valid"; });
 Show("Lifetime of an expired token", () => { Validators.ValidateLifetime(new NullableDate(now.AddHours(-2)), new NullableDate(now.AddHours(-1)), token, parameters); return "valid"; });
-// 4. Algorithm, type, replay
+// Algorithm, type, replay
 Show("Algorithm HS256", () => { Validators.ValidateAlgorithm("HS256", null, token, parameters); return "valid"; });
 Show("Type", () => Validators.ValidateTokenType("JWT", token, parameters));
 Show("Replay, first use", () => { Validators.ValidateTokenReplay(new NullableDate(token.ValidTo), "eyJ.sample", parameters); return "valid"; });
 Show("Replay, second use", () => { Validators.ValidateTokenReplay(new NullableDate(token.ValidTo), "eyJ.sample", parameters); return "valid"; });
-// 5. Signing key
+// Signing key
 parameters.IssuerSigningKeyValidator = (Func<SecurityKey, SecurityToken, TokenValidationParameters, bool>)((key, t, p) => t.Issuer == p.ValidIssuer);
 var signingKey = new SecurityKey(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecurityKey>.NativeClassPtr));
 Show("Signing key", () => { Validators.ValidateIssuerSecurityKey(signingKey, token, parameters); return "valid"; });
 Show("Signing key without parameters (mistake)", () => { Validators.ValidateIssuerSecurityKey(signingKey, token, null); return "valid"; });
 Show("After a signature failure", () => { InternalValidators.ValidateAfterSignatureFailed(token, new NullableDate(token.ValidFrom), new NullableDate(token.ValidTo), Strings("https://other.example"), parameters, null); return "no other fault"; });
 
-// 6. Exceptions
+// Exceptions
 var exception = new SecurityTokenInvalidAudienceException("The audience is not valid.") { InvalidAudience = "https://other.example" };
 var info = new SerializationInfo();
 exception.GetObjectData(info, new StreamingContext());
@@ -76,7 +76,7 @@ var copy = new SecurityTokenInvalidAudienceException(info, new StreamingContext(
 Show("Exception from serialization data", () => copy.Message + " InvalidAudience: " + copy.InvalidAudience);
 Show("Exception from empty data", () => new SecurityTokenExpiredException(new SerializationInfo(), new StreamingContext()));
 
-// 7. Delegates: a caller's own issuer validator, combined with a second one that logs
+// Delegates: a caller's own issuer validator, combined with a second one that logs
 IssuerValidator upper = (Func<string, SecurityToken, TokenValidationParameters, string>)((issuer, t, p) => issuer.ToUpperInvariant());
 IssuerValidator log = (Func<string, SecurityToken, TokenValidationParameters, string>)((issuer, t, p) => { Console.WriteLine("  (issuer validator called for " + issuer + ")"); return issuer; });
 parameters.IssuerValidator = upper + log;
@@ -84,7 +84,7 @@ Show("Issuer by the caller's validators", () => Validators.ValidateIssuer("https
 parameters.IssuerValidator = upper + log - log;
 Show("Issuer after removing one", () => Validators.ValidateIssuer("https://issuer.example", token, parameters));
 
-// 8. JSON web keys
+// JSON web keys
 var jwk = new JsonWebKey(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonWebKey>.NativeClassPtr))
 {
     _Kty_k__BackingField = "RSA",
@@ -94,7 +94,7 @@ var jwk = new JsonWebKey(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonWe
 Show("JSON web key", () => jwk.Kty + ", " + jwk.KeySize + " bits, private key " + jwk.HasPrivateKey + ", exponent " + Convert.ToHexString(jwk.CreateRsaParameters().Exponent.ToArray()));
 Show("RSA parameters of a key without a modulus (mistake)", () => new JsonWebKey(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonWebKey>.NativeClassPtr)).CreateRsaParameters());
 
-// 9. Token utilities
+// Token utilities
 var claims = new List<Il2CppSystem.Security.Claims.Claim>();
 claims.Add(new Il2CppSystem.Security.Claims.Claim("sub", "alice"));
 claims.Add(new Il2CppSystem.Security.Claims.Claim("role", "admin"));
@@ -107,12 +107,12 @@ Show("Signing keys of the parameters", () => { var ids = ""; while (keyIterator.
 Show("Recoverable exception", () => TokenUtilities.IsRecoverableException(new SecurityTokenInvalidIssuerException("issuer")));
 Show("IsNullOrEmpty of no audiences", () => CollectionUtilities.IsNullOrEmpty(Strings()));
 
-// 10. Validation results
+// Validation results
 NativeLibrary.SetClaims(token, new Il2CppSystem.Security.Claims.Claim("sub", "alice"));
 var result = new TokenValidationResult(token, NativeLibrary.NewTokenHandler(), parameters, token.Issuer) { _isValid = true };
 Show("Validation result", () => "valid " + result.IsValid + ", issuer " + result.Issuer + ", identity with " + result.ClaimsIdentity.Claims.Cast<List<Il2CppSystem.Security.Claims.Claim>>().Count + " claim(s)");
 
-// 11. Tokens, descriptors, handlers, configurations
+// Tokens, descriptors, handlers, configurations
 Show("Token", () => token.UnsafeToString() + " from " + token.Issuer + ", valid " + token.ValidFrom + " to " + token.ValidTo);
 var descriptor = new SecurityTokenDescriptor { Audience = "https://api.example", Issuer = token.Issuer, Expires = new NullableDate(token.ValidTo) };
 Show("Descriptor", () => descriptor.Issuer + " for " + descriptor.Audience + " until " + descriptor.Expires.Value);
@@ -120,7 +120,7 @@ Show("Handler reads eyJh.eyJz.c2ln", () => NativeLibrary.NewTokenHandler().CanRe
 var configuration = new BaseConfiguration(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseConfiguration>.NativeClassPtr)) { _Issuer_k__BackingField = "https://issuer.example" };
 Show("Configuration issuer", () => configuration.Issuer);
 
-// 12. Keys and credentials
+// Keys and credentials
 Show("Key", () => "size " + rsaKey.KeySize + ", private key " + rsaKey.PrivateKeyStatus);
 var credentials = new SigningCredentials(rsaKey, "RS256");
 Show("Signing credentials", () => credentials.Algorithm + " with " + NativeLibrary.KeyIdOf(credentials.Key));
@@ -138,7 +138,7 @@ Show("AesAead without a tag (mistake)", () => { AesAead.CheckArgumentsForNull(ne
 var handle = NativeLibrary.NewKeyHandle(7);
 Show("Key handle", () => "invalid " + handle.IsInvalid + ", released " + handle.ReleaseHandle() + ", invalid " + handle.IsInvalid);
 
-// 13. Caches and pools
+// Caches and pools
 var providerCache = NativeLibrary.NewCryptoProviderCache();
 var signatureProvider = NativeLibrary.NewSignatureProvider(rsaKey, "RS256");
 Show("Crypto provider cache", () => providerCache.GetCacheKey(signatureProvider) + ": added " + providerCache.TryAdd(signatureProvider) + ", again " + providerCache.TryAdd(signatureProvider) + ", removed " + providerCache.TryRemove(signatureProvider));
@@ -149,15 +149,15 @@ var pooled = pool.Allocate();
 NativeLibrary.Free(pool, pooled);
 Show("Object pool", () => pool.Items.Length + " slots, freed instance reused " + (pool.Allocate().Pointer == pooled.Pointer));
 
-// 14. Provider and replay-cache interfaces
+// Provider and replay-cache interfaces
 var cryptoProvider = NativeLibrary.NewCryptoProvider("RS256");
 Show("Crypto provider", () => "RS256 " + cryptoProvider.IsSupportedAlgorithm("RS256") + ", HS256 " + cryptoProvider.IsSupportedAlgorithm("HS256") + ", created " + NativeHost.ClassNameOf(cryptoProvider.Create("RS256").Pointer));
 Show("Replay cache", () => "seen eyJ.sample " + parameters.TokenReplayCache.TryFind("eyJ.sample") + ", seen eyJ.other " + parameters.TokenReplayCache.TryFind("eyJ.other"));
 
-// 15. Time
+// Time
 Show("UnixEpoch", () => EpochTime.UnixEpoch);
 
-// 16. JSON/BSON
+// JSON/BSON
 var bson = NativeLibrary.NewBsonWriter();
 bson.AddToken(NativeLibrary.NewBsonToken(NativeLibrary.BsonObject));
 bson._propertyName = "_id";
