@@ -51,15 +51,15 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
         public static CreateECDsaDelegate operator +(CreateECDsaDelegate a, CreateECDsaDelegate b)
         {
             // Combine returns the base Delegate type, so Cast re-types it as this proxy.
-            return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)).Cast<CreateECDsaDelegate>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<CreateECDsaDelegate>();
         }
 
         public static CreateECDsaDelegate operator -(CreateECDsaDelegate a, CreateECDsaDelegate b)
         {
-            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+            Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove(a, b);
             // Remove yields null when nothing remains, for example a minus a, so null passes
             // through uncast.
-            return @delegate == null ? null : ((Il2CppObjectBase)@delegate).Cast<CreateECDsaDelegate>();
+            return @delegate == null ? null : @delegate.Cast<CreateECDsaDelegate>();
         }
     }
 }

@@ -42,13 +42,13 @@ public sealed class DecryptDelegate : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result means the delegate returned null; any other pointer is wrapped as a
         // managed byte array.
-        return intPtr == (nint)0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+        return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
     }
 
-    public static DecryptDelegate operator +(DecryptDelegate a, DecryptDelegate b) => (DecryptDelegate)Combine(a, b).Cast<DecryptDelegate>();
+    public static DecryptDelegate operator +(DecryptDelegate a, DecryptDelegate b) => Combine(a, b).Cast<DecryptDelegate>();
     /// <summary>
     /// Remove can return null, such as after removing the last handler, and the conditional access
     /// passes that null through rather than calling Cast on it.
     /// </summary>
-    public static DecryptDelegate operator -(DecryptDelegate a, DecryptDelegate b) => (DecryptDelegate)Remove(a, b)?.Cast<DecryptDelegate>();
+    public static DecryptDelegate operator -(DecryptDelegate a, DecryptDelegate b) => Remove(a, b)?.Cast<DecryptDelegate>();
 }

@@ -43,13 +43,13 @@ public sealed class EncryptDelegate : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result pointer means the delegate returned null; otherwise the native array is
         // wrapped for managed use.
-        return intPtr == (nint)0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+        return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
     }
     
-    public static EncryptDelegate operator +(EncryptDelegate a, EncryptDelegate b) => (EncryptDelegate)Combine(a, b).Cast<EncryptDelegate>();
+    public static EncryptDelegate operator +(EncryptDelegate a, EncryptDelegate b) => Combine(a, b).Cast<EncryptDelegate>();
     /// <summary>
     /// Remove can return null, for example when the only handler is removed, so the conditional
     /// access yields a null delegate instead of failing in Cast.
     /// </summary>
-    public static EncryptDelegate operator -(EncryptDelegate a, EncryptDelegate b) => (EncryptDelegate)Remove(a, b)?.Cast<EncryptDelegate>();
+    public static EncryptDelegate operator -(EncryptDelegate a, EncryptDelegate b) => Remove(a, b)?.Cast<EncryptDelegate>();
 }

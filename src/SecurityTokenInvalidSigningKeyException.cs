@@ -114,10 +114,10 @@ public class SecurityTokenInvalidSigningKeyException : SecurityTokenValidationEx
 		{
 			// The field's address is the object's address plus the field offset the runtime
 			// reports for it.
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SigningKey_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SigningKey_k__BackingField));
 			nint objectPointer = *(nint*)fieldAddress;
 			// A zero pointer means no key is stored, so null is returned instead of a wrapper.
-			if (objectPointer == 0)
+			if (objectPointer == IntPtr.Zero)
 			{
 				return null;
 			}

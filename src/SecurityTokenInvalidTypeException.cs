@@ -147,7 +147,7 @@ public class SecurityTokenInvalidTypeException : SecurityTokenValidationExceptio
 		{
 			// Reads the string pointer stored at the object address plus the field offset, without
 			// going through the native getter.
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidType_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidType_k__BackingField));
 			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set

@@ -43,13 +43,13 @@ public sealed class SignDelegate : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result pointer means null was returned; otherwise the native array gets a managed
         // wrapper.
-        return intPtr == (nint)0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+        return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
     }
 
-    public static SignDelegate operator +(SignDelegate a, SignDelegate b) => (SignDelegate)Combine(a, b).Cast<SignDelegate>();
+    public static SignDelegate operator +(SignDelegate a, SignDelegate b) => Combine(a, b).Cast<SignDelegate>();
     /// <summary>
     /// Remove can return null, for example when the last handler goes, so the result is null
     /// instead of a failed Cast.
     /// </summary>
-    public static SignDelegate operator -(SignDelegate a, SignDelegate b) => (SignDelegate)Remove(a, b)?.Cast<SignDelegate>();
+    public static SignDelegate operator -(SignDelegate a, SignDelegate b) => Remove(a, b)?.Cast<SignDelegate>();
 }

@@ -48,7 +48,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             SecurityToken result;
             // A zero pointer means the callback returned null, so only a non-zero pointer is
             // wrapped.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -74,7 +74,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
 
         public static SignatureValidatorUsingConfiguration operator +(SignatureValidatorUsingConfiguration a, SignatureValidatorUsingConfiguration b)
         {
-            return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine(a, b)).Cast<Il2CppMicrosoft.IdentityModel.Tokens.SignatureValidatorUsingConfiguration>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<SignatureValidatorUsingConfiguration>();
         }
 
         public static SignatureValidatorUsingConfiguration operator -(SignatureValidatorUsingConfiguration a, SignatureValidatorUsingConfiguration b)
@@ -84,7 +84,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // only handler is removed from itself, so Cast is skipped and null is returned.
             if (result != null)
             {
-                return result.Cast<Il2CppMicrosoft.IdentityModel.Tokens.SignatureValidatorUsingConfiguration>();
+                return result.Cast<SignatureValidatorUsingConfiguration>();
             }
             return null;
         }

@@ -138,7 +138,7 @@ public class SigningCredentials : Il2CppSystem.Object
 			// Reads the field without calling the native Algorithm getter: it adds the field
 			// offset to the object's native address and dereferences the result as a native string
 			// pointer.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__algorithm)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__algorithm)));
 		}
 		set
 		{
@@ -153,7 +153,7 @@ public class SigningCredentials : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__key));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__key));
 			// Read directly at the field offset; a zero pointer gives null, as in the Key getter.
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<SecurityKey>(intPtr) : null;
 		}
@@ -172,7 +172,7 @@ public class SigningCredentials : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CryptoProviderFactory_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CryptoProviderFactory_k__BackingField));
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<CryptoProviderFactory>(intPtr) : null;
 		}
 		set

@@ -47,7 +47,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey> result;
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -75,7 +75,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
 
         public static TokenDecryptionKeyResolver operator +(TokenDecryptionKeyResolver a, TokenDecryptionKeyResolver b)
         {
-            return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine(a, b)).Cast<Il2CppMicrosoft.IdentityModel.Tokens.TokenDecryptionKeyResolver>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<TokenDecryptionKeyResolver>();
         }
 
         public static TokenDecryptionKeyResolver operator -(TokenDecryptionKeyResolver a, TokenDecryptionKeyResolver b)
@@ -85,7 +85,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             Il2CppSystem.Delegate result = Il2CppSystem.Delegate.Remove(a, b);
             if (result != null)
             {
-                return result.Cast<Il2CppMicrosoft.IdentityModel.Tokens.TokenDecryptionKeyResolver>();
+                return result.Cast<TokenDecryptionKeyResolver>();
             }
             return null;
         }

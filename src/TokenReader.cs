@@ -43,7 +43,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             SecurityToken result;
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -69,7 +69,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
 
         public static TokenReader operator +(TokenReader a, TokenReader b)
         {
-            return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine(a, b)).Cast<Il2CppMicrosoft.IdentityModel.Tokens.TokenReader>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<TokenReader>();
         }
 
         public static TokenReader operator -(TokenReader a, TokenReader b)
@@ -79,7 +79,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             Il2CppSystem.Delegate result = Il2CppSystem.Delegate.Remove(a, b);
             if (result != null)
             {
-                return result.Cast<Il2CppMicrosoft.IdentityModel.Tokens.TokenReader>();
+                return result.Cast<TokenReader>();
             }
             return null;
         }

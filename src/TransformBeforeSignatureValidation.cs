@@ -41,7 +41,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             SecurityToken result;
             // A zero pointer becomes null; otherwise Il2CppObjectPool.Get supplies the managed
             // SecurityToken wrapper for that pointer.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -69,7 +69,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
         {
             // Combine is typed as the base delegate, so the result is cast back to this type
             // before it is returned.
-            return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine(a, b)).Cast<Il2CppMicrosoft.IdentityModel.Tokens.TransformBeforeSignatureValidation>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<TransformBeforeSignatureValidation>();
         }
 
         public static TransformBeforeSignatureValidation operator -(TransformBeforeSignatureValidation a, TransformBeforeSignatureValidation b)
@@ -79,7 +79,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             Il2CppSystem.Delegate result = Il2CppSystem.Delegate.Remove(a, b);
             if (result != null)
             {
-                return result.Cast<Il2CppMicrosoft.IdentityModel.Tokens.TransformBeforeSignatureValidation>();
+                return result.Cast<TransformBeforeSignatureValidation>();
             }
             return null;
         }

@@ -59,7 +59,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
 
         public static TypeValidator operator +(TypeValidator a, TypeValidator b)
         {
-            return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine(a, b)).Cast<Il2CppMicrosoft.IdentityModel.Tokens.TypeValidator>();
+            return Il2CppSystem.Delegate.Combine(a, b).Cast<TypeValidator>();
         }
 
         public static TypeValidator operator -(TypeValidator a, TypeValidator b)
@@ -68,7 +68,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             Il2CppSystem.Delegate result = Il2CppSystem.Delegate.Remove(a, b);
             if (result != null)
             {
-                return result.Cast<Il2CppMicrosoft.IdentityModel.Tokens.TypeValidator>();
+                return result.Cast<TypeValidator>();
             }
             return null;
         }

@@ -402,8 +402,8 @@ public abstract class Validators : Il2CppSystem.Object
         {
             // The state integer is read and written directly at the object's address plus the
             // field offset; this is a plain integer, so no write barrier is needed.
-            get => *(System.Int32*)((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-            set => *(System.Int32*)((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+            get => *(System.Int32*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+            set => *(System.Int32*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
         }
 
         public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.String> __t__builder
@@ -411,14 +411,14 @@ public abstract class Validators : Il2CppSystem.Object
             // Boxes the builder value found at the field's address into a new native object and
             // wraps it, so changes to the returned wrapper do not reach the field; there is no
             // setter.
-            get { var ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder); return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.String>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.String>>.NativeClassPtr, ptr)); }
+            get { var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder); return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.String>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.String>>.NativeClassPtr, ptr)); }
         }
 
         public unsafe TokenValidationParameters validationParameters
         {
             // Reads the stored reference at the field offset; a zero pointer becomes null, any
             // other value is wrapped as a TokenValidationParameters.
-            get { var ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_validationParameters); var unboxedPtr = *(IntPtr*)ptr; return unboxedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TokenValidationParameters>(unboxedPtr); }
+            get { var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_validationParameters); var unboxedPtr = *(IntPtr*)ptr; return unboxedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TokenValidationParameters>(unboxedPtr); }
             // Stores through the garbage collector's write barrier, so the collector sees the new
             // reference held in this object.
             set { var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_validationParameters), IL2CPP.Il2CppObjectBaseToPtr(value)); }
@@ -428,7 +428,7 @@ public abstract class Validators : Il2CppSystem.Object
         {
             // Reads the native string pointer at the field offset and converts it into a managed
             // string.
-            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_issuer)));
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_issuer)));
             // Converts the managed string into a native one, then stores it through the write
             // barrier like the other reference fields.
             set { var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_issuer), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value)); }
@@ -437,7 +437,7 @@ public abstract class Validators : Il2CppSystem.Object
         public unsafe SecurityToken securityToken
         {
             // Zero becomes null; any other pointer is wrapped as a SecurityToken.
-            get { var ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_securityToken); var unboxedPtr = *(IntPtr*)ptr; return unboxedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SecurityToken>(unboxedPtr); }
+            get { var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_securityToken); var unboxedPtr = *(IntPtr*)ptr; return unboxedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SecurityToken>(unboxedPtr); }
             // Stores the token's native pointer, or zero for null, through the write barrier.
             set { var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_securityToken), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
@@ -445,7 +445,7 @@ public abstract class Validators : Il2CppSystem.Object
         public unsafe BaseConfiguration configuration
         {
             // Reads the configuration reference, mapping zero to null.
-            get { var ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configuration); var unboxedPtr = *(IntPtr*)ptr; return unboxedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseConfiguration>(unboxedPtr); }
+            get { var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configuration); var unboxedPtr = *(IntPtr*)ptr; return unboxedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseConfiguration>(unboxedPtr); }
             // Stores the configuration reference through the write barrier.
             set { var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configuration), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
@@ -454,7 +454,7 @@ public abstract class Validators : Il2CppSystem.Object
         {
             // Boxes the awaiter value at the field offset into a new wrapped object, in the same
             // way as the builder getter; it has no setter either.
-            get { var ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1); return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.String>.ConfiguredTaskAwaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.String>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr)); }
+            get { var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1); return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.String>.ConfiguredTaskAwaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.String>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr)); }
         }
 
         // Methods

@@ -46,10 +46,10 @@ public sealed class VerifyDelegate : Il2CppSystem.MulticastDelegate
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
     
-    public static VerifyDelegate operator +(VerifyDelegate a, VerifyDelegate b) => (VerifyDelegate)Combine(a, b).Cast<VerifyDelegate>();
+    public static VerifyDelegate operator +(VerifyDelegate a, VerifyDelegate b) => Combine(a, b).Cast<VerifyDelegate>();
     /// <summary>
     /// Remove can return null, for example after removing the only handler, and the conditional
     /// access passes that null through instead of calling Cast.
     /// </summary>
-    public static VerifyDelegate operator -(VerifyDelegate a, VerifyDelegate b) => (VerifyDelegate)Remove(a, b)?.Cast<VerifyDelegate>();
+    public static VerifyDelegate operator -(VerifyDelegate a, VerifyDelegate b) => Remove(a, b)?.Cast<VerifyDelegate>();
 }

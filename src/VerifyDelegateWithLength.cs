@@ -46,10 +46,10 @@ public sealed class VerifyDelegateWithLength : Il2CppSystem.MulticastDelegate
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    public static VerifyDelegateWithLength operator +(VerifyDelegateWithLength a, VerifyDelegateWithLength b) => (VerifyDelegateWithLength)Combine(a, b).Cast<VerifyDelegateWithLength>();
+    public static VerifyDelegateWithLength operator +(VerifyDelegateWithLength a, VerifyDelegateWithLength b) => Combine(a, b).Cast<VerifyDelegateWithLength>();
     /// <summary>
     /// Remove can return null when nothing is left, and the conditional access passes that null
     /// through instead of calling Cast.
     /// </summary>
-    public static VerifyDelegateWithLength operator -(VerifyDelegateWithLength a, VerifyDelegateWithLength b) => (VerifyDelegateWithLength)Remove(a, b)?.Cast<VerifyDelegateWithLength>();
+    public static VerifyDelegateWithLength operator -(VerifyDelegateWithLength a, VerifyDelegateWithLength b) => Remove(a, b)?.Cast<VerifyDelegateWithLength>();
 }

@@ -58,7 +58,7 @@ public class BsonWriter : JsonWriter
             nint intPtr = IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr__root, IL2CPP.Il2CppObjectBaseToPtr(this));
             // A zero pointer means the native field holds null; otherwise the object pool supplies
             // a managed wrapper for that native token.
-            return intPtr == (nint)0 ? null : Il2CppObjectPool.Get<BsonToken>(intPtr);
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BsonToken>(intPtr);
         }
         set
         {
@@ -76,7 +76,7 @@ public class BsonWriter : JsonWriter
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr = IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr__parent, IL2CPP.Il2CppObjectBaseToPtr(this));
-            return intPtr == (nint)0 ? null : Il2CppObjectPool.Get<BsonToken>(intPtr);
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BsonToken>(intPtr);
         }
         set
         {
