@@ -62,10 +62,9 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             System.IntPtr intPtr;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ciphertext_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            System.IntPtr intPtr3 = intPtr2;
             // A zero result means the native array is null; otherwise the returned pointer is
             // wrapped as an Il2CppStructArray<byte> through the object pool.
-            return (intPtr2 != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3) : null;
+            return (intPtr2 != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2) : null;
         }
 
         [CallerCount(0)]
@@ -98,8 +97,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             System.IntPtr intPtr;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IV_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            System.IntPtr intPtr3 = intPtr2;
-            return (intPtr2 != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3) : null;
+            return (intPtr2 != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2) : null;
         }
 
         [CallerCount(0)]
@@ -130,8 +128,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             System.IntPtr intPtr;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AuthenticationTag_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            System.IntPtr intPtr3 = intPtr2;
-            return (intPtr2 != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3) : null;
+            return (intPtr2 != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2) : null;
         }
 
         [CallerCount(0)]

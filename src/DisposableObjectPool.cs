@@ -107,10 +107,9 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
             void** intPtr = null;
             System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Internal_get_Il2CppReferenceArray_1_Element_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr intPtr3 = intPtr2;
             // A zero pointer from native code becomes null, and otherwise the array wrapper comes
             // from Il2CppObjectPool.
-            return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Element>>(intPtr3);
+            return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Element>>(intPtr2);
         }
     }
 

@@ -49,11 +49,10 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // wrapping code below.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Il2CppCollections.IEnumerable<SecurityKey> __retval;
-            var ___resultPtr = ___result;
             // A zero pointer means the native method returned null, and it maps to a managed null
             // with no wrapper made.
             if (___result == IntPtr.Zero) __retval = null;
-            else __retval = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppCollections.IEnumerable<SecurityKey>>(___resultPtr);
+            else __retval = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppCollections.IEnumerable<SecurityKey>>(___result);
             // Otherwise the object pool returns a managed wrapper around the native enumerable
             // pointer.
             return __retval;

@@ -50,10 +50,9 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Il2CppCollections.IEnumerable<SecurityKey> __retval;
-            var ___resultPtr = ___result;
             // Native null maps straight to managed null, so callers must handle a null key set.
             if (___result == IntPtr.Zero) __retval = null;
-            else __retval = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppCollections.IEnumerable<SecurityKey>>(___resultPtr);
+            else __retval = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppCollections.IEnumerable<SecurityKey>>(___result);
             // For a non-null result, the returned wrapper comes from the object pool for that
             // native pointer.
             return __retval;

@@ -43,7 +43,6 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // Thrown before the return pointer is touched, so a failing native call never yields a
             // half-built task wrapper.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Task<string> result;
             // A zero pointer means no task came back; it maps to null rather than to a wrapper
             // around nothing.
@@ -56,7 +55,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
                 // The object pool supplies the managed Task<string> wrapper for the native
                 // pointer; the task is returned unawaited, so its outcome is only known once the
                 // caller observes it.
-                result = Il2CppObjectPool.Get<Task<string>>(intPtr3);
+                result = Il2CppObjectPool.Get<Task<string>>(intPtr2);
             }
             return result;
         }

@@ -50,10 +50,9 @@ public class JsonWebKey : SecurityKey
             // native getter therefore surfaces as a managed exception, and the return pointer from
             // a failed call is never wrapped.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             // A zero pointer maps to null. Otherwise the object pool supplies a managed
             // SecurityKey wrapper for that native object rather than copying the key.
-            return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<SecurityKey>(intPtr4) : null;
+            return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<SecurityKey>(intPtr3) : null;
         }
         // The setter mirrors the getter, except that it passes one argument and ignores the
         // invoke's return pointer.
@@ -334,10 +333,9 @@ public class JsonWebKey : SecurityKey
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_X5c_Public_get_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             // A zero pointer maps to null, and any other pointer is wrapped as a native list of
             // strings by the object pool.
-            return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<string>>(intPtr4) : null;
+            return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<string>>(intPtr3) : null;
         }
     }
 

@@ -85,7 +85,6 @@ public class KeyWrapProvider : Il2CppSystem.Object
             global::System.IntPtr* intPtr = null;
             global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_SecurityKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
-            global::System.IntPtr intPtr3 = intPtr2;
             SecurityKey result;
             // A zero pointer means the native getter returned null, which is passed on as null
             // rather than wrapped.
@@ -93,7 +92,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
             {
                 // A non-zero pointer goes to the object pool, which yields a managed SecurityKey
                 // wrapper for that native object.
-                result = Il2CppObjectPool.Get<SecurityKey>(intPtr3);
+                result = Il2CppObjectPool.Get<SecurityKey>(intPtr2);
             }
             else
             {
@@ -129,13 +128,12 @@ public class KeyWrapProvider : Il2CppSystem.Object
         // native byte array pointer or zero.
         global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnwrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
-        global::System.IntPtr intPtr = num;
         Il2CppStructArray<byte> result;
         // Zero maps to null; otherwise the native array is returned in a managed byte array
         // wrapper.
         if (!(num == global::System.IntPtr.Zero))
         {
-            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
         }
         else
         {
@@ -155,11 +153,10 @@ public class KeyWrapProvider : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(keyBytes);
         global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
-        global::System.IntPtr intPtr = num;
         Il2CppStructArray<byte> result;
         if (!(num == global::System.IntPtr.Zero))
         {
-            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
+            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
         }
         else
         {

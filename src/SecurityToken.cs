@@ -63,7 +63,6 @@ public class SecurityToken : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SigningKey_Public_Abstract_Virtual_New_get_SecurityKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr2;
 			// A null native reference becomes a managed null rather than a wrapper around a zero
 			// pointer.
 			if (intPtr2 == IntPtr.Zero)
@@ -72,7 +71,7 @@ public class SecurityToken : Il2CppSystem.Object
 			}
 			// Non-null results go through the object pool, which supplies the managed SecurityKey
 			// wrapper for that native pointer.
-			return Il2CppObjectPool.Get<SecurityKey>(value);
+			return Il2CppObjectPool.Get<SecurityKey>(intPtr2);
 		}
 		[CallerCount(0)]
 		set

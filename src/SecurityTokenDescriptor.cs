@@ -230,13 +230,12 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EncryptingCredentials_Public_get_EncryptingCredentials_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			EncryptingCredentials result;
 			// A zero pointer means the native property holds null. Handing zero to the pool would
 			// not describe an object, so this case returns null instead.
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<EncryptingCredentials>(intPtr2);
+				result = Il2CppObjectPool.Get<EncryptingCredentials>(intPtr);
 			}
 			else
 			{
@@ -383,13 +382,12 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Claims_Public_get_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
 			// A zero pointer yields null rather than an empty dictionary, so callers must check
 			// for null before they add entries.
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 			}
 			else
 			{
@@ -412,11 +410,10 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalHeaderClaims_Public_get_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 			}
 			else
 			{
@@ -438,11 +435,10 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalInnerHeaderClaims_Public_get_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 			}
 			else
 			{
@@ -464,11 +460,10 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SigningCredentials_Public_get_SigningCredentials_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			SigningCredentials result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<SigningCredentials>(intPtr2);
+				result = Il2CppObjectPool.Get<SigningCredentials>(intPtr);
 			}
 			else
 			{
@@ -503,11 +498,10 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subject_Public_get_ClaimsIdentity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			ClaimsIdentity result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<ClaimsIdentity>(intPtr2);
+				result = Il2CppObjectPool.Get<ClaimsIdentity>(intPtr);
 			}
 			else
 			{

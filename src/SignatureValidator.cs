@@ -39,7 +39,6 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SignatureValidator.NativeMethodInfoPtr_Invoke_Public_Virtual_New_SecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception is rethrown before the return pointer is examined.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             SecurityToken result;
             // A zero pointer means the callback produced no token object; it maps to null instead
             // of a wrapper.
@@ -51,7 +50,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             {
                 // The object pool supplies the managed SecurityToken wrapper for a nonzero native
                 // pointer.
-                result = Il2CppObjectPool.Get<SecurityToken>(intPtr3);
+                result = Il2CppObjectPool.Get<SecurityToken>(intPtr2);
             }
             return result;
         }

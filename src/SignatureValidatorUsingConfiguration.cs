@@ -44,7 +44,6 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // This runs before the result pointer is read, so a failed native call surfaces as a
             // managed throw instead of a return value.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             SecurityToken result;
             // A zero pointer means the callback returned null, so only a non-zero pointer is
             // wrapped.
@@ -54,7 +53,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             }
             else
             {
-                result = Il2CppObjectPool.Get<SecurityToken>(intPtr4);
+                result = Il2CppObjectPool.Get<SecurityToken>(intPtr3);
             }
             return result;
         }

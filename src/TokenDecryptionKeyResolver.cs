@@ -45,7 +45,6 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // Raised before the result is examined, so callers never see a collection from a
             // faulted call.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey> result;
             if (intPtr3 == IntPtr.Zero)
             {
@@ -55,7 +54,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             {
                 // The result is wrapped as the runtime's own generic enumerable interface, not
                 // System.Collections.Generic, so callers enumerate it through that interface.
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(intPtr4);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(intPtr3);
             }
             return result;
         }

@@ -41,7 +41,6 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             // Checked before the result pointer is touched, so a native exception never reaches
             // the wrapping step.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             SecurityToken result;
             if (intPtr3 == IntPtr.Zero)
             {
@@ -49,7 +48,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             }
             else
             {
-                result = Il2CppObjectPool.Get<SecurityToken>(intPtr4);
+                result = Il2CppObjectPool.Get<SecurityToken>(intPtr3);
             }
             return result;
         }

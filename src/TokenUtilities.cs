@@ -439,8 +439,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 // object, and a zero result maps to null before any wrapper is made.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                IntPtr val = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(val);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(intPtr);
             }
         }
         
@@ -458,8 +457,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                IntPtr val = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
         }
         
@@ -588,8 +586,7 @@ public class TokenUtilities : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr result = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(result);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(intPtr);
         }
         
         /// <summary>
@@ -603,8 +600,7 @@ public class TokenUtilities : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr result = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
         
         /// <summary>
@@ -724,8 +720,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                IntPtr val = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(val);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(intPtr);
             }
         }
         
@@ -738,8 +733,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                IntPtr val = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
         }
         
@@ -846,8 +840,7 @@ public class TokenUtilities : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr result = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(result);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(intPtr);
         }
         
         [CallerCount(0)]
@@ -857,8 +850,7 @@ public class TokenUtilities : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr result = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
         
         public _GetAllSigningKeys_d__6(IntPtr pointer)
@@ -884,10 +876,9 @@ public class TokenUtilities : Il2CppSystem.Object
         // when the call succeeded.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDictionaryFromClaims_Internal_Static_IDictionary_2_String_Object_IEnumerable_1_Claim_0, IntPtr.Zero, (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr result = intPtr2;
         // A zero result becomes null. Any other pointer is wrapped by Il2CppObjectPool as the
         // dictionary interface type.
-        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(result);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
     }
     
     /// <summary>
@@ -902,8 +893,7 @@ public class TokenUtilities : Il2CppSystem.Object
         intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(claim);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClaimValueUsingValueType_Internal_Static_Object_Claim_0, IntPtr.Zero, (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr result = intPtr2;
-        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
     }
     
     /// <summary>
@@ -918,10 +908,9 @@ public class TokenUtilities : Il2CppSystem.Object
         intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllSigningKeys_Internal_Static_IEnumerable_1_SecurityKey_TokenValidationParameters_0, IntPtr.Zero, (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr result = intPtr2;
         // The sequence comes back as an Il2CppSystem IEnumerable of SecurityKey, or null if the
         // native method returned no object.
-        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(result);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(intPtr2);
     }
     
     /// <summary>
@@ -936,8 +925,7 @@ public class TokenUtilities : Il2CppSystem.Object
         intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllSigningKeys_Internal_Static_IEnumerable_1_SecurityKey_BaseConfiguration_0, IntPtr.Zero, (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr result = intPtr2;
-        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(result);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(intPtr2);
     }
     
     /// <summary>
@@ -954,8 +942,7 @@ public class TokenUtilities : Il2CppSystem.Object
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllSigningKeys_Internal_Static_IEnumerable_1_SecurityKey_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr result = intPtr2;
-        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(result);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<SecurityKey>>(intPtr2);
     }
     
     /// <summary>

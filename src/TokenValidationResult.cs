@@ -161,13 +161,12 @@ public class TokenValidationResult : Il2CppSystem.Object
 			// Raises a managed exception when exc is non-zero, so nothing after this line runs
 			// when the native getter failed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			global::System.IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			// A zero pointer means the native property returned null, so null is passed on. Any
 			// other pointer is wrapped as a ClaimsIdentity through the object pool.
 			if (intPtr != global::System.IntPtr.Zero)
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr);
 			}
 			else
 			{
@@ -207,13 +206,12 @@ public class TokenValidationResult : Il2CppSystem.Object
 			global::System.IntPtr exc;
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exception_Public_get_Exception_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			global::System.IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Exception result;
 			// Follows the same null rule as ClaimsIdentity: a zero pointer yields null, and
 			// anything else is wrapped as an Il2CppSystem.Exception.
 			if (intPtr != global::System.IntPtr.Zero)
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Exception>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Exception>(intPtr);
 			}
 			else
 			{
@@ -302,11 +300,10 @@ public class TokenValidationResult : Il2CppSystem.Object
 			global::System.IntPtr exc;
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecurityToken_Public_get_SecurityToken_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			global::System.IntPtr intPtr2 = intPtr;
 			SecurityToken result;
 			if (intPtr != global::System.IntPtr.Zero)
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SecurityToken>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SecurityToken>(intPtr);
 			}
 			else
 			{
@@ -426,11 +423,10 @@ public class TokenValidationResult : Il2CppSystem.Object
 		global::System.IntPtr exc;
 		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateClaimsIdentity_Private_ClaimsIdentity_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		global::System.IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Security.Claims.ClaimsIdentity result;
 		if (intPtr != global::System.IntPtr.Zero)
 		{
-			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr2);
+			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr);
 		}
 		else
 		{
@@ -466,11 +462,10 @@ public class TokenValidationResult : Il2CppSystem.Object
 		global::System.IntPtr exc;
 		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__18_0_Private_IDictionary_2_String_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		global::System.IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
 		if (intPtr != global::System.IntPtr.Zero)
 		{
-			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
+			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 		}
 		else
 		{

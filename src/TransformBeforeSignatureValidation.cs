@@ -37,7 +37,6 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(TransformBeforeSignatureValidation.NativeMethodInfoPtr_Invoke_Public_Virtual_New_SecurityToken_SecurityToken_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Any native exception is thrown here, before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             SecurityToken result;
             // A zero pointer becomes null; otherwise Il2CppObjectPool.Get supplies the managed
             // SecurityToken wrapper for that pointer.
@@ -47,7 +46,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             }
             else
             {
-                result = Il2CppObjectPool.Get<SecurityToken>(intPtr4);
+                result = Il2CppObjectPool.Get<SecurityToken>(intPtr3);
             }
             return result;
         }

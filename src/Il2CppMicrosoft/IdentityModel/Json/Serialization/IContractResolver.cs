@@ -32,13 +32,12 @@ public class IContractResolver : Il2CppObjectBase
 		// pointer, which is zero for a null type.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResolveContract_Public_Abstract_Virtual_New_JsonContract_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		JsonContract result;
 		// A zero return means the native method returned null; it is passed back as null rather
 		// than wrapped.
 		if (!(intPtr3 == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<JsonContract>(intPtr4);
+			result = Il2CppObjectPool.Get<JsonContract>(intPtr3);
 		}
 		else
 		{

@@ -35,13 +35,12 @@ public class ISerializationBinder : Il2CppObjectBase
 		intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(typeName);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BindToType_Public_Abstract_Virtual_New_Type_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		Il2CppSystem.Type result;
 		if (!(intPtr3 == IntPtr.Zero))
 		{
 			// A non-zero pointer gets a managed Type wrapper from the object pool; a zero pointer
 			// yields null.
-			result = Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr4);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr3);
 		}
 		else
 		{
