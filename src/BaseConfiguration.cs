@@ -153,7 +153,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo);
             IntPtr exception;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

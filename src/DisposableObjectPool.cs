@@ -104,8 +104,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception;
             // A null argument array, because the getter takes no parameters.
-            void** intPtr = null;
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Internal_get_Il2CppReferenceArray_1_Element_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Internal_get_Il2CppReferenceArray_1_Element_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from native code becomes null, and otherwise the array wrapper comes
             // from Il2CppObjectPool.
@@ -123,8 +122,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
-        void** intPtr = null;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // With valueTypeWouldBeBoxed set, a value-type T is unboxed from the returned object, and a
         // reference-type T is wrapped.
@@ -141,8 +139,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
-        void** intPtr = null;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Allocate_Internal_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Allocate_Internal_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }

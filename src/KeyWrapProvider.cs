@@ -65,10 +65,9 @@ public class KeyWrapProvider : Il2CppSystem.Object
             // returned pointer is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr zero = global::System.IntPtr.Zero;
-            global::System.IntPtr* intPtr = null;
             // Resolves the override on the object's actual native class, so a subclass's getter
             // runs, then invokes it with no arguments; zero receives any native exception.
-            global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Algorithm_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
+            global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Algorithm_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // Copies the returned native string into a managed string.
             return IL2CPP.Il2CppStringToManaged(num);
@@ -82,8 +81,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr zero = global::System.IntPtr.Zero;
-            global::System.IntPtr* intPtr = null;
-            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_SecurityKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
+            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_SecurityKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             SecurityKey result;
             // A zero pointer means the native getter returned null, which is passed on as null
@@ -108,10 +106,9 @@ public class KeyWrapProvider : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr zero = global::System.IntPtr.Zero;
-        global::System.IntPtr* intPtr = null;
         // Unlike the other members, this call uses the stored handle directly without virtual
         // lookup, so the method that handle names runs whatever the object's native subclass is.
-        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
+        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -170,10 +167,9 @@ public class KeyWrapProvider : Il2CppSystem.Object
     public unsafe KeyWrapProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyWrapProvider>.NativeClassPtr))
     {
         global::System.IntPtr zero = global::System.IntPtr.Zero;
-        global::System.IntPtr* intPtr = null;
         // Invokes the native constructor directly with no arguments, and any native exception is
         // rethrown as a managed one.
-        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
+        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

@@ -43,8 +43,7 @@ public class SecurityTokenDecompressionFailedException : SecurityTokenException
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor takes no arguments, so no argument array is needed and null is
 		// passed.
-		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

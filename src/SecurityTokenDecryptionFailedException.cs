@@ -37,8 +37,7 @@ public class SecurityTokenDecryptionFailedException : SecurityTokenException
 		// Out slot for a native exception from the invoke; zero means the native constructor
 		// completed.
 		IntPtr intPtr = default(IntPtr);
-		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -39,8 +39,7 @@ public class SecurityTokenEncryptionFailedException : SecurityTokenException
 		// Set by the invoke when the native constructor throws; RaiseExceptionIfNecessary rethrows
 		// it only when it is non-zero.
 		IntPtr intPtr = default(IntPtr);
-		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -58,10 +58,9 @@ public class SecurityTokenException : Il2CppSystem.Exception
 	{
 		IntPtr val = default(IntPtr);
 		// No arguments, so a null argument array is passed.
-		void** intPtr = null;
 		// `val` receives a native exception pointer and stays zero when the constructor returns
 		// normally.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		// Turns a nonzero `val` into a thrown managed exception, so a failing native constructor
 		// fails this constructor too.
 		Il2CppException.RaiseExceptionIfNecessary(val);

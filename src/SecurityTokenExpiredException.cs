@@ -66,10 +66,9 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			void** intPtr = null;
 			// The native call returns the DateTime boxed as an object pointer rather than as a raw
 			// value.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Unboxing gives a pointer to the struct data, which is copied out by value; the
 			// exception check must come first because `obj` is not a usable box when the getter
@@ -86,8 +85,7 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		// Runs the native parameterless constructor on the freshly allocated object; no expiry is
 		// passed here.
 		IntPtr val = default(IntPtr);
-		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -218,7 +218,7 @@ public class TokenUtilities : Il2CppSystem.Object
         {
             // There are no arguments, so a null argument array is passed. Any value returned by
             // the invoke is ignored.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             // A native constructor failure is rethrown here as a managed exception. By then this
             // wrapper already points at the allocated native object.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -235,7 +235,7 @@ public class TokenUtilities : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The wrapped object's pointer is the invoke target, and with no parameters the
             // argument array is null.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsRecoverableConfiguration_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsRecoverableConfiguration_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // il2cpp_runtime_invoke returns value-type results boxed, and il2cpp_object_unbox
             // gives a pointer to the payload, which is read as a bool. This happens after the
@@ -437,7 +437,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The property getter is invoked like a method with no arguments against this
                 // object, and a zero result maps to null before any wrapper is made.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(intPtr);
             }
@@ -455,7 +455,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
@@ -529,7 +529,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -542,7 +542,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The result is unboxed only after the exception check, so a failure inside native
             // MoveNext surfaces as a throw, not as a bool.
@@ -558,7 +558,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe void __m__Finally1()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -571,7 +571,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -584,7 +584,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey> System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(intPtr);
         }
@@ -598,7 +598,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
@@ -718,7 +718,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(intPtr);
             }
@@ -731,7 +731,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
@@ -797,7 +797,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -810,7 +810,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -820,7 +820,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe void __m__Finally1()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -829,7 +829,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -838,7 +838,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey> System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(intPtr);
         }
@@ -848,7 +848,7 @@ public class TokenUtilities : Il2CppSystem.Object
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }

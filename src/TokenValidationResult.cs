@@ -170,8 +170,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				global::Il2CppSystem.Security.Claims.ClaimsIdentity obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -215,8 +214,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				global::Il2CppSystem.Exception obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -307,8 +305,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				SecurityToken obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -430,8 +427,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Security.Claims.ClaimsIdentity obj = null;
-			result = obj;
+			result = null;
 		}
 		return result;
 	}
@@ -469,8 +465,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> obj = null;
-			result = obj;
+			result = null;
 		}
 		return result;
 	}
@@ -504,8 +499,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				global::Il2CppSystem.Lazy<global::Il2CppSystem.Collections.Generic.IDictionary<global::System.String, global::Il2CppSystem.Object>> obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -537,8 +531,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				global::Il2CppSystem.Security.Claims.ClaimsIdentity obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -566,8 +559,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				global::Il2CppSystem.Exception obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -633,8 +625,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				TokenValidationParameters obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -662,8 +653,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				TokenHandler obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -713,8 +703,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				global::Il2CppSystem.Collections.Generic.IDictionary<global::System.String, global::Il2CppSystem.Object> obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -742,8 +731,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				SecurityToken obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}
@@ -771,8 +759,7 @@ public class TokenValidationResult : Il2CppSystem.Object
 			}
 			else
 			{
-				SecurityToken obj = null;
-				result = obj;
+				result = null;
 			}
 			return result;
 		}

@@ -466,10 +466,9 @@ public abstract class Validators : Il2CppSystem.Object
             // Throws before anything else if this wrapper has no native object behind it.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_local;
-            var __args = (void**)null;
             // The native MoveNext is a method of a value type, so it is called on the unboxed data
             // pointer, not on the box; no arguments are passed.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception_local);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __exception_local);
             // Any exception from the native step is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }

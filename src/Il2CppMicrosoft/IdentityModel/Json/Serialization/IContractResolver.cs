@@ -41,8 +41,7 @@ public class IContractResolver : Il2CppObjectBase
 		}
 		else
 		{
-			JsonContract val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}

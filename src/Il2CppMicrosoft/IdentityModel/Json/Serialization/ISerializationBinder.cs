@@ -44,8 +44,7 @@ public class ISerializationBinder : Il2CppObjectBase
 		}
 		else
 		{
-			Il2CppSystem.Type val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
