@@ -33,12 +33,12 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
         }
 
         [CallerCount(0)]
-        public unsafe AuthenticatedEncryptionResult Invoke(Il2CppStructArray<byte> plaintText, Il2CppStructArray<byte> authenticatedData, Il2CppStructArray<byte> iv)
+        public unsafe AuthenticatedEncryptionResult Invoke(Il2CppStructArray<byte> plaintext, Il2CppStructArray<byte> authenticatedData, Il2CppStructArray<byte> iv)
         {
             // Arguments go to the runtime as a stack array of native object pointers, in the
             // native parameter order: plaintext, authenticated data, IV.
             IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(plaintText);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(plaintext);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(authenticatedData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(iv);
             // The delegate instance itself is the call target, and a native exception comes back
