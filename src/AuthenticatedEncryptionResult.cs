@@ -41,7 +41,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             // The argument list is the address of the single pointer slot; the returned value is
             // ignored because the native setter returns nothing, and a native exception is
             // reported through intPtr instead.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Private_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Private_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
             // Turns a non-zero exception pointer into a managed throw, so a failure inside the
             // native setter is not silently lost.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +75,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             // is passed as the one argument slot.
             var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr intPtr;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ciphertext_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ciphertext_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return;
         }
@@ -105,7 +105,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr intPtr;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IV_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IV_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return;
         }
@@ -135,7 +135,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr intPtr;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AuthenticationTag_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AuthenticationTag_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return;
         }
@@ -160,7 +160,7 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         System.IntPtr value5;
         // The return value is unused because constructors return nothing; an exception raised by
         // the native constructor arrives in value5 and is thrown on the next line.
-        var value6 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SecurityKey_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, this.Pointer, (void**)value, out value5);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SecurityKey_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, this.Pointer, (void**)value, out value5);
         Il2CppException.RaiseExceptionIfNecessary(value5);
     }
 

@@ -84,7 +84,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
         // not the NotNull form, so a null delegate is passed on as a zero pointer.
         void** intPtr = stackalloc void*[1];
         *(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(factory);
-        System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Func_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Func_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         // Rethrows any exception raised by the native constructor as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

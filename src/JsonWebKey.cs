@@ -67,7 +67,7 @@ public class JsonWebKey : SecurityKey
             // The instance goes through the NotNull conversion, while value uses the plain
             // conversion. Only the exception slot is inspected afterwards, because a setter
             // returns nothing useful.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertedSecurityKey_Internal_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertedSecurityKey_Internal_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -87,7 +87,7 @@ public class JsonWebKey : SecurityKey
             // becomes the setter's single argument.
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertKeyInfo_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_set_ConvertKeyInfo_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Raises any exception the native setter threw. Without this check a failed store
             // would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

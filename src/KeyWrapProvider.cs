@@ -108,7 +108,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
         global::System.IntPtr zero = global::System.IntPtr.Zero;
         // Unlike the other members, this call uses the stored handle directly without virtual
         // lookup, so the method that handle names runs whatever the object's native subclass is.
-        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -169,7 +169,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
         global::System.IntPtr zero = global::System.IntPtr.Zero;
         // Invokes the native constructor directly with no arguments, and any native exception is
         // rethrown as a managed one.
-        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

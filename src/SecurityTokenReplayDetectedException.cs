@@ -39,7 +39,7 @@ public class SecurityTokenReplayDetectedException : SecurityTokenValidationExcep
 		IntPtr exception;
 		// Passes null as the argument array because the target native constructor takes no
 		// arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception thrown inside the constructor comes back through the out parameter,
 		// not as a managed throw, so this line is what surfaces it to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,7 +52,7 @@ public class SecurityTokenReplayDetectedException : SecurityTokenValidationExcep
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -69,7 +69,7 @@ public class SecurityTokenReplayDetectedException : SecurityTokenValidationExcep
 		};
 		*(IntPtr*)((nuint)(void*)obj + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

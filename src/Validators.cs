@@ -49,7 +49,7 @@ public abstract class Validators : Il2CppSystem.Object
         __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
         // IntPtr.Zero is passed as the instance because the native method is static; no return
         // value is read because the method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAlgorithm_Public_Static_Void_String_SecurityKey_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAlgorithm_Public_Static_Void_String_SecurityKey_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
         // Converts a caught native exception into a managed throw, so a failed check reaches the
         // caller as an exception and not as a return value.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -66,7 +66,7 @@ public abstract class Validators : Il2CppSystem.Object
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(audiences);
         __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(securityToken);
         __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAudience_Public_Static_Void_IEnumerable_1_String_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAudience_Public_Static_Void_IEnumerable_1_String_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
         // Returning normally without a throw is the only success signal this void wrapper gives.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
@@ -196,7 +196,7 @@ public abstract class Validators : Il2CppSystem.Object
         __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
         // Uses the three-argument native overload, separate from the one that also takes a
         // configuration.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIssuerSecurityKey_Public_Static_Void_SecurityKey_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIssuerSecurityKey_Public_Static_Void_SecurityKey_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -212,7 +212,7 @@ public abstract class Validators : Il2CppSystem.Object
         // The configuration fills the fourth slot, which selects the longer native overload
         // through its own method pointer.
         __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(configuration);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIssuerSecurityKey_Internal_Static_Void_SecurityKey_SecurityToken_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIssuerSecurityKey_Internal_Static_Void_SecurityKey_SecurityToken_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)__args, out __exception_local);
         // Any native exception is rethrown here, so a caller learns of failure only through a
         // throw.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -228,7 +228,7 @@ public abstract class Validators : Il2CppSystem.Object
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(securityKey);
         __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
         // Calls the native method through the pointer resolved once in the static constructor.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIssuerSigningKeyLifeTime_Internal_Static_Void_SecurityKey_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIssuerSigningKeyLifeTime_Internal_Static_Void_SecurityKey_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -248,7 +248,7 @@ public abstract class Validators : Il2CppSystem.Object
         __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expires));
         __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(securityToken);
         __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateLifetime_Public_Static_Void_Nullable_1_DateTime_Nullable_1_DateTime_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateLifetime_Public_Static_Void_Nullable_1_DateTime_Nullable_1_DateTime_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -265,7 +265,7 @@ public abstract class Validators : Il2CppSystem.Object
         // object.
         __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(securityToken);
         __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateTokenReplay_Public_Static_Void_Nullable_1_DateTime_String_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateTokenReplay_Public_Static_Void_Nullable_1_DateTime_String_TokenValidationParameters_0, IntPtr.Zero, (void**)__args, out __exception_local);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -468,7 +468,7 @@ public abstract class Validators : Il2CppSystem.Object
             IntPtr __exception_local;
             // The native MoveNext is a method of a value type, so it is called on the unboxed data
             // pointer, not on the box; no arguments are passed.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __exception_local);
             // Any exception from the native step is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
@@ -484,7 +484,7 @@ public abstract class Validators : Il2CppSystem.Object
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Called on the unboxed data, like MoveNext, because the native method expects a
             // pointer to the value's data.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
     }

@@ -36,7 +36,7 @@ public class JsonLinqContract : JsonContract
 		// One-slot argument array holding underlyingType's native pointer.
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(underlyingType);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(JsonLinqContract.NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(JsonLinqContract.NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
