@@ -64,13 +64,13 @@ public class KeyWrapProvider : Il2CppSystem.Object
             // Throws if this wrapper has no native object, before any native call is made; the
             // returned pointer is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr zero = global::System.IntPtr.Zero;
+            global::System.IntPtr exc = global::System.IntPtr.Zero;
             // Resolves the override on the object's actual native class, so a subclass's getter
-            // runs, then invokes it with no arguments; zero receives any native exception.
-            global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Algorithm_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            // runs, then invokes it with no arguments; exc receives any native exception.
+            global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Algorithm_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copies the returned native string into a managed string.
-            return IL2CPP.Il2CppStringToManaged(num);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
 
@@ -80,9 +80,9 @@ public class KeyWrapProvider : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr zero = global::System.IntPtr.Zero;
-            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_SecurityKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            global::System.IntPtr exc = global::System.IntPtr.Zero;
+            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_SecurityKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             SecurityKey result;
             // A zero pointer means the native getter returned null, which is passed on as null
             // rather than wrapped.
@@ -105,32 +105,32 @@ public class KeyWrapProvider : Il2CppSystem.Object
     public virtual unsafe void Dispose()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::System.IntPtr zero = global::System.IntPtr.Zero;
+        global::System.IntPtr exc = global::System.IntPtr.Zero;
         // Unlike the other members, this call uses the stored handle directly without virtual
         // lookup, so the method that handle names runs whatever the object's native subclass is.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public virtual unsafe Il2CppStructArray<byte> UnwrapKey(Il2CppStructArray<byte> keyBytes)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::System.IntPtr zero = global::System.IntPtr.Zero;
+        global::System.IntPtr exc = global::System.IntPtr.Zero;
         // The native invoke takes an array of argument pointers; one stack slot holds the single
         // argument, and a null keyBytes becomes a zero pointer.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(keyBytes);
         // Virtual lookup as in the getters, so the provider's own unwrap runs; the result is a
         // native byte array pointer or zero.
-        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnwrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnwrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppStructArray<byte> result;
         // Zero maps to null; otherwise the native array is returned in a managed byte array
         // wrapper.
-        if (!(num == global::System.IntPtr.Zero))
+        if (!(intPtr == global::System.IntPtr.Zero))
         {
-            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
+            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
         }
         else
         {
@@ -143,17 +143,17 @@ public class KeyWrapProvider : Il2CppSystem.Object
     public virtual unsafe Il2CppStructArray<byte> WrapKey(Il2CppStructArray<byte> keyBytes)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::System.IntPtr zero = global::System.IntPtr.Zero;
+        global::System.IntPtr exc = global::System.IntPtr.Zero;
         // Same argument packing as UnwrapKey; the two bodies differ only in the method handle they
         // invoke.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(keyBytes);
-        global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppStructArray<byte> result;
-        if (!(num == global::System.IntPtr.Zero))
+        if (!(intPtr == global::System.IntPtr.Zero))
         {
-            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
+            result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
         }
         else
         {
@@ -166,11 +166,11 @@ public class KeyWrapProvider : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 287, XrefRangeStart = 0, XrefRangeEnd = 287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe KeyWrapProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyWrapProvider>.NativeClassPtr))
     {
-        global::System.IntPtr zero = global::System.IntPtr.Zero;
+        global::System.IntPtr exc = global::System.IntPtr.Zero;
         // Invokes the native constructor directly with no arguments, and any native exception is
         // rethrown as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

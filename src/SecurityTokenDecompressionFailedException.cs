@@ -55,7 +55,7 @@ public class SecurityTokenDecompressionFailedException : SecurityTokenException
 		IntPtr intPtr = default(IntPtr);
 		// The argument array holds one pointer per native parameter, in declaration order. The
 		// message is first converted to a native string so the native constructor can read it.
-		void** ptr = stackalloc void*[(int)(nuint)1];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +67,7 @@ public class SecurityTokenDecompressionFailedException : SecurityTokenException
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecurityTokenDecompressionFailedException>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(nuint)2];
+		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		// The inner exception uses the conversion that accepts null, unlike the one used for this
 		// object. A missing inner exception therefore arrives as a zero pointer instead of
@@ -83,7 +83,7 @@ public class SecurityTokenDecompressionFailedException : SecurityTokenException
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecurityTokenDecompressionFailedException>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(nuint)2];
+		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		// StreamingContext is a value type held in a boxed wrapper. Unboxing yields a pointer to
 		// its data, which is the form the invoke call expects for value-type arguments.

@@ -48,7 +48,7 @@ public class SecurityTokenDecryptionFailedException : SecurityTokenException
 	{
 		IntPtr intPtr = default(IntPtr);
 		// One slot, holding the message converted to a native string.
-		void** ptr = stackalloc void*[(int)(nuint)1];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -62,7 +62,7 @@ public class SecurityTokenDecryptionFailedException : SecurityTokenException
 		IntPtr intPtr = default(IntPtr);
 		// Slot order must match the native signature: serialization info first, then a pointer to
 		// the unboxed StreamingContext data.
-		void** ptr = stackalloc void*[(int)(nuint)2];
+		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

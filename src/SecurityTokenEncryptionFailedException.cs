@@ -51,7 +51,7 @@ public class SecurityTokenEncryptionFailedException : SecurityTokenException
 		IntPtr intPtr = default(IntPtr);
 		// A single argument slot, since the native constructor takes only the message, converted
 		// here to a native string.
-		void** ptr = stackalloc void*[(int)(nuint)1];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -63,7 +63,7 @@ public class SecurityTokenEncryptionFailedException : SecurityTokenException
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecurityTokenEncryptionFailedException>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(nuint)2];
+		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		// Passed with the null-accepting conversion, so omitting the inner exception sends a zero
 		// pointer instead of failing before the call.
@@ -78,7 +78,7 @@ public class SecurityTokenEncryptionFailedException : SecurityTokenException
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecurityTokenEncryptionFailedException>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(nuint)2];
+		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		// The context is a value type, so the pointer to its unboxed data is passed rather than
 		// the boxed wrapper.

@@ -28,11 +28,11 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
         public unsafe SecurityTokenHandler()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecurityTokenHandler>.NativeClassPtr))
         {
-            nint num;
+            nint exception;
             // The chained constructor has already allocated the native object, so this call runs
             // the native parameterless constructor on it, with null as the empty argument list.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(15)]
@@ -44,15 +44,15 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A one-slot argument array on the stack holds the native string pointer that invoke
             // reads as its parameter list.
-            var il2CppException = stackalloc nint[1];
-            *il2CppException = IL2CPP.ManagedStringToIl2Cpp(tokenString);
+            var args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(tokenString);
             // Looking up the virtual method on the object's actual native class means an override
             // in a derived native handler runs instead of the base method.
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanReadToken_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppException, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanReadToken_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the result as a boxed object, so it is unboxed and read as a
             // bool.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

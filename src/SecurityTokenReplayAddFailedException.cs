@@ -63,14 +63,14 @@ public class SecurityTokenReplayAddFailedException : SecurityTokenValidationExce
 		// Slot 0 takes info as an object pointer. Slot 1, at byte offset sizeof(IntPtr) (8 in a
 		// 64-bit process), takes a pointer to the unboxed StreamingContext data, because the
 		// native constructor expects the struct itself, not a boxed object.
-		IntPtr* obj = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(info),
 			default(IntPtr)
 		};
-		*(IntPtr*)((nuint)(void*)obj + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

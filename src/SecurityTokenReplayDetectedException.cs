@@ -62,14 +62,14 @@ public class SecurityTokenReplayDetectedException : SecurityTokenValidationExcep
 		// The context has no separate boxed pointer slot. Its unboxed data pointer is written into
 		// the second entry, one IntPtr past the start, matching the native signature's by-value
 		// struct parameter.
-		IntPtr* obj = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(info),
 			default(IntPtr)
 		};
-		*(IntPtr*)((nuint)(void*)obj + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

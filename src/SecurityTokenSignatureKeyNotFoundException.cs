@@ -67,14 +67,14 @@ public class SecurityTokenSignatureKeyNotFoundException : SecurityTokenInvalidSi
 		// The first entry is the info object pointer. The second is overwritten below with the
 		// address of the context's unboxed struct data, since value types cross into native code
 		// as raw data.
-		IntPtr* obj = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(info),
 			default(IntPtr)
 		};
-		*(IntPtr*)((nuint)(void*)obj + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Turns a native exception raised during construction into a managed throw. Without this
 		// line, a failed native construction would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

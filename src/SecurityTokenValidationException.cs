@@ -70,13 +70,13 @@ public class SecurityTokenValidationException : SecurityTokenException
 		// Both arguments are reference types, so each slot holds an object pointer: the message as
 		// a native string in slot 0 and the inner exception in slot 1, in the order of the native
 		// signature.
-		IntPtr* obj = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.ManagedStringToIl2Cpp(message),
 			IL2CPP.Il2CppObjectBaseToPtr(innerException)
 		};
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Surfaces any exception the native constructor reported through the out parameter.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -87,14 +87,14 @@ public class SecurityTokenValidationException : SecurityTokenException
 		// Unlike the message-and-inner constructor, the second argument is a struct. Slot 1, one
 		// IntPtr past the start, is filled afterwards with a pointer to the unboxed
 		// StreamingContext data rather than with an object pointer.
-		IntPtr* obj = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(info),
 			default(IntPtr)
 		};
-		*(IntPtr*)((nuint)(void*)obj + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
