@@ -152,16 +152,16 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         // The slots must follow the native constructor's parameter order of key, ciphertext, iv
         // and authentication tag; swapping two byte arrays would still compile but would store
         // them in the wrong fields.
-        System.IntPtr* value = stackalloc System.IntPtr[4];
-        value[0] = (key != null) ? key.Pointer : System.IntPtr.Zero;
-        value[1] = IL2CPP.Il2CppObjectBaseToPtr(ciphertext);
-        value[2] = IL2CPP.Il2CppObjectBaseToPtr(iv);
-        value[3] = IL2CPP.Il2CppObjectBaseToPtr(authenticationTag);
-        System.IntPtr value5;
+        System.IntPtr* args = stackalloc System.IntPtr[4];
+        args[0] = (key != null) ? key.Pointer : System.IntPtr.Zero;
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(ciphertext);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(iv);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(authenticationTag);
+        System.IntPtr exception;
         // The return value is unused because constructors return nothing; an exception raised by
-        // the native constructor arrives in value5 and is thrown on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SecurityKey_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, this.Pointer, (void**)value, out value5);
-        Il2CppException.RaiseExceptionIfNecessary(value5);
+        // the native constructor arrives in exception and is thrown on the next line.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SecurityKey_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, this.Pointer, (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -56,14 +56,14 @@ public class SecurityTokenException : Il2CppSystem.Exception
 	public unsafe SecurityTokenException()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
 	{
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// No arguments, so a null argument array is passed.
-		// `val` receives a native exception pointer and stays zero when the constructor returns
+		// `exception` receives a native exception pointer and stays zero when the constructor returns
 		// normally.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-		// Turns a nonzero `val` into a thrown managed exception, so a failing native constructor
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		// Turns a nonzero `exception` into a thrown managed exception, so a failing native constructor
 		// fails this constructor too.
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 1671855, RefRangeEnd = 1671884, XrefRangeStart = 1671849, XrefRangeEnd = 1671855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -71,12 +71,12 @@ public class SecurityTokenException : Il2CppSystem.Exception
 	public unsafe SecurityTokenException(string message)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
 	{
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// One slot holds the message, converted to a native string before the call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 1671888, RefRangeEnd = 1671893, XrefRangeStart = 1671884, XrefRangeEnd = 1671888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -84,14 +84,14 @@ public class SecurityTokenException : Il2CppSystem.Exception
 	public unsafe SecurityTokenException(string message, Il2CppSystem.Exception innerException)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
 	{
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		// This conversion accepts null, so a missing inner exception is passed as a null pointer,
 		// while `this` uses the checked form.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(innerException);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -99,15 +99,15 @@ public class SecurityTokenException : Il2CppSystem.Exception
 	public unsafe SecurityTokenException(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenException>.NativeClassPtr))
 	{
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		// The context is a native value type held boxed; unboxing yields a pointer to its data,
 		// which is how value arguments go through runtime invoke, and the checked conversion
 		// throws if the context is null.
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671893, XrefRangeEnd = 1671894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -115,15 +115,15 @@ public class SecurityTokenException : Il2CppSystem.Exception
 	public override unsafe void GetObjectData(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// The handle is first resolved against the native object's actual class, so an override in
 		// a native subclass runs instead of this base entry.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		// A native failure while filling `info` surfaces here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -65,15 +65,15 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native call returns the DateTime boxed as an object pointer rather than as a raw
 			// value.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expires_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing gives a pointer to the struct data, which is copied out by value; the
-			// exception check must come first because `obj` is not a usable box when the getter
+			// exception check must come first because `result` is not a usable box when the getter
 			// threw.
-			return System.Runtime.CompilerServices.Unsafe.Read<Il2CppSystem.DateTime>((void*)IL2CPP.il2cpp_object_unbox(obj));
+			return System.Runtime.CompilerServices.Unsafe.Read<Il2CppSystem.DateTime>((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -84,9 +84,9 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 	{
 		// Runs the native parameterless constructor on the freshly allocated object; no expiry is
 		// passed here.
-		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 1671828, RefRangeEnd = 1671829, XrefRangeStart = 1671828, XrefRangeEnd = 1671829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -94,12 +94,12 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 	public unsafe SecurityTokenExpiredException(string message)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr))
 	{
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// One slot holds the message, converted to a native string.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671897, XrefRangeEnd = 1671916, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -107,15 +107,15 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 	public unsafe SecurityTokenExpiredException(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SecurityTokenExpiredException>.NativeClassPtr))
 	{
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Two slots: the serialization info and a pointer to the unboxed context data.
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// The native serialization constructor restores state from `info`, including any expiry it
 		// holds.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1671916, XrefRangeEnd = 1671926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -123,14 +123,14 @@ public class SecurityTokenExpiredException : SecurityTokenValidationException
 	public override unsafe void GetObjectData(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// Dispatch is resolved on the native object's actual class before the call, so the most
 		// derived native override runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetObjectData_Public_Virtual_Void_SerializationInfo_StreamingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
