@@ -90,7 +90,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var del = Il2CppSystem.Delegate.Remove(a, b);
             // Remove gives null when no entry is left, so if a holds only b then a - b returns
             // null instead of casting a missing object.
-            return del == null ? (AlgorithmValidator) null : del.Cast<AlgorithmValidator>();
+            return del == null ? null : del.Cast<AlgorithmValidator>();
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var del = Il2CppSystem.Delegate.Remove(a, b);
             // A null from Remove means the list became empty, for example when a and b are the
             // same single delegate, and it is returned as null.
-            return del == null ? (AudienceValidator) null : del.Cast<AudienceValidator>();
+            return del == null ? null : del.Cast<AudienceValidator>();
         }
     }
 }

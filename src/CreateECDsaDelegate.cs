@@ -45,7 +45,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
         public static implicit operator CreateECDsaDelegate(System.Func<JsonWebKey, bool, Il2CppSystem.Security.Cryptography.ECDsa> a)
         {
             // DelegateSupport builds a native delegate that calls the managed Func.
-            return DelegateSupport.ConvertDelegate<CreateECDsaDelegate>((System.Delegate)a);
+            return DelegateSupport.ConvertDelegate<CreateECDsaDelegate>(a);
         }
 
         public static CreateECDsaDelegate operator +(CreateECDsaDelegate a, CreateECDsaDelegate b)

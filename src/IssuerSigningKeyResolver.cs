@@ -92,7 +92,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var del = Il2CppSystem.Delegate.Remove(a, b);
             // Remove can leave nothing, for example when subtracting the only entry, and that null
             // is passed through.
-            return del == null ? (IssuerSigningKeyResolver) null : del.Cast<IssuerSigningKeyResolver>();
+            return del == null ? null : del.Cast<IssuerSigningKeyResolver>();
         }
     }
 }

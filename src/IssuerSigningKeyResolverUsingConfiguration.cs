@@ -93,7 +93,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var del = Il2CppSystem.Delegate.Remove(a, b);
             // When removal leaves an empty list, for example a - a on a single delegate, the
             // result is null rather than a cast.
-            return del == null ? (IssuerSigningKeyResolverUsingConfiguration) null : del.Cast<IssuerSigningKeyResolverUsingConfiguration>();
+            return del == null ? null : del.Cast<IssuerSigningKeyResolverUsingConfiguration>();
         }
     }
 }

@@ -84,7 +84,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var del = Il2CppSystem.Delegate.Remove(a, b);
             // A null from Remove, such as removing the last remaining entry, is returned as null
             // instead of being cast.
-            return del == null ? (IssuerSigningKeyValidator) null : del.Cast<IssuerSigningKeyValidator>();
+            return del == null ? null : del.Cast<IssuerSigningKeyValidator>();
         }
     }
 }

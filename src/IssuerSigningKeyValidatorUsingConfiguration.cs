@@ -89,7 +89,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             var del = Il2CppSystem.Delegate.Remove(a, b);
             // Remove returns null once the list is empty, for example when b was a's only entry,
             // and null is passed on unchanged.
-            return del == null ? (IssuerSigningKeyValidatorUsingConfiguration) null : del.Cast<IssuerSigningKeyValidatorUsingConfiguration>();
+            return del == null ? null : del.Cast<IssuerSigningKeyValidatorUsingConfiguration>();
         }
     }
 }

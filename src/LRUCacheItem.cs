@@ -86,7 +86,7 @@ public class LRUCacheItem<TKey, TValue> : Il2CppSystem.Object
         // The method is resolved against the object's actual native class with
         // il2cpp_object_get_virtual_method, so an override in a native subclass runs. obj goes
         // through the plain pointer conversion, unlike the NotNull form used for this.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)ptr, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native Boolean comes back boxed, so it is unboxed and read through a bool pointer.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
