@@ -86,7 +86,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
             SecurityKey result;
             // A zero pointer means the native getter returned null, which is passed on as null
             // rather than wrapped.
-            if (!(intPtr2 == global::System.IntPtr.Zero))
+            if (intPtr2 != global::System.IntPtr.Zero)
             {
                 // A non-zero pointer goes to the object pool, which yields a managed SecurityKey
                 // wrapper for that native object.
@@ -128,7 +128,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
         Il2CppStructArray<byte> result;
         // Zero maps to null; otherwise the native array is returned in a managed byte array
         // wrapper.
-        if (!(intPtr == global::System.IntPtr.Zero))
+        if (intPtr != global::System.IntPtr.Zero)
         {
             result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
         }
@@ -151,7 +151,7 @@ public class KeyWrapProvider : Il2CppSystem.Object
         global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WrapKey_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppStructArray<byte> result;
-        if (!(intPtr == global::System.IntPtr.Zero))
+        if (intPtr != global::System.IntPtr.Zero)
         {
             result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
         }

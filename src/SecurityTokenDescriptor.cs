@@ -233,7 +233,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			EncryptingCredentials result;
 			// A zero pointer means the native property holds null. Handing zero to the pool would
 			// not describe an object, so this case returns null instead.
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<EncryptingCredentials>(intPtr);
 			}
@@ -385,7 +385,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
 			// A zero pointer yields null rather than an empty dictionary, so callers must check
 			// for null before they add entries.
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 			}
@@ -411,7 +411,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalHeaderClaims_Public_get_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 			}
@@ -436,7 +436,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalInnerHeaderClaims_Public_get_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr);
 			}
@@ -461,7 +461,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SigningCredentials_Public_get_SigningCredentials_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			SigningCredentials result;
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<SigningCredentials>(intPtr);
 			}
@@ -499,7 +499,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subject_Public_get_ClaimsIdentity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			ClaimsIdentity result;
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<ClaimsIdentity>(intPtr);
 			}
@@ -578,7 +578,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			EncryptingCredentials result;
 			// The check is on the stored pointer (intPtr2), not on the slot address (intPtr),
 			// which is never zero for a live object.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<EncryptingCredentials>(intPtr2);
 			}
@@ -682,7 +682,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Claims_k__BackingField);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
 			}
@@ -711,7 +711,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AdditionalHeaderClaims_k__BackingField);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
 			}
@@ -739,7 +739,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AdditionalInnerHeaderClaims_k__BackingField);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object>>(intPtr2);
 			}
@@ -766,7 +766,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SigningCredentials_k__BackingField);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			SigningCredentials result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<SigningCredentials>(intPtr2);
 			}
@@ -794,7 +794,7 @@ public class SecurityTokenDescriptor : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Subject_k__BackingField);
 			IntPtr intPtr2 = Marshal.ReadIntPtr(intPtr);
 			ClaimsIdentity result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<ClaimsIdentity>(intPtr2);
 			}

@@ -85,7 +85,7 @@ public class SigningCredentials : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null; otherwise Il2CppObjectPool supplies the managed wrapper
 			// for that native object.
-			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<CryptoProviderFactory>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<CryptoProviderFactory>(intPtr2) : null;
 		}
 	}
 
@@ -117,7 +117,7 @@ public class SigningCredentials : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same null mapping as the factory getter: a zero pointer gives null, and any other
 			// pointer gives a pooled SecurityKey wrapper.
-			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<SecurityKey>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<SecurityKey>(intPtr2) : null;
 		}
 		[CallerCount(0)]
 		set
@@ -155,7 +155,7 @@ public class SigningCredentials : Il2CppSystem.Object
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__key));
 			// Read directly at the field offset; a zero pointer gives null, as in the Key getter.
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<SecurityKey>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<SecurityKey>(intPtr) : null;
 		}
 		set
 		{
@@ -173,7 +173,7 @@ public class SigningCredentials : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CryptoProviderFactory_k__BackingField));
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<CryptoProviderFactory>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<CryptoProviderFactory>(intPtr) : null;
 		}
 		set
 		{

@@ -35,7 +35,7 @@ public class IContractResolver : Il2CppObjectBase
 		JsonContract result;
 		// A zero return means the native method returned null; it is passed back as null rather
 		// than wrapped.
-		if (!(intPtr3 == IntPtr.Zero))
+		if (intPtr3 != IntPtr.Zero)
 		{
 			result = Il2CppObjectPool.Get<JsonContract>(intPtr3);
 		}

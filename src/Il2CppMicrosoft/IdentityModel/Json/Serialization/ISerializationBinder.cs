@@ -36,7 +36,7 @@ public class ISerializationBinder : Il2CppObjectBase
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BindToType_Public_Abstract_Virtual_New_Type_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		Il2CppSystem.Type result;
-		if (!(intPtr3 == IntPtr.Zero))
+		if (intPtr3 != IntPtr.Zero)
 		{
 			// A non-zero pointer gets a managed Type wrapper from the object pool; a zero pointer
 			// yields null.
