@@ -200,7 +200,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
         get
         {
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Size_k__BackingField));
-            return *(int*)(void*)intPtr;
+            return *(int*)intPtr;
         }
         set
         {

@@ -62,7 +62,7 @@ public class ICryptoProvider : Il2CppObjectBase
 		// pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, so it is unboxed and dereferenced.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -360,7 +360,7 @@ public class JsonWebKey : SecurityKey
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns the Int32 boxed. Unboxing yields a pointer to the payload, which
             // is read as a four-byte int.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 
@@ -378,7 +378,7 @@ public class JsonWebKey : SecurityKey
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JsonWebKey.NativeMethodInfoPtr_get_HasPrivateKey_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The Boolean also comes back boxed. Its unboxed payload is read as a one-byte bool.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 
@@ -417,10 +417,10 @@ public class JsonWebKey : SecurityKey
             // The slot address is the native object pointer plus the field offset. For example, an
             // object at 0x1000 with a field offset of 0x20 gives a slot at 0x1020.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__ConvertedSecurityKey_k__BackingField));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // The slot holds an object pointer. A zero slot maps to null, and any other value is
             // wrapped by the object pool.
-            return (*(IntPtr*)(void*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<SecurityKey>(intPtr2) : null;
+            return (*(IntPtr*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<SecurityKey>(intPtr2) : null;
         }
         set
         {
@@ -442,7 +442,7 @@ public class JsonWebKey : SecurityKey
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__ConvertKeyInfo_k__BackingField));
             // Reads the string pointer stored in the slot and converts it to a managed string.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -462,7 +462,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__Crv_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -480,7 +480,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__D_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -498,7 +498,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__DP_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -516,7 +516,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__DQ_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -534,7 +534,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__E_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -552,7 +552,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__K_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -570,7 +570,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__Kty_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -588,7 +588,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__N_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -606,7 +606,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__P_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -624,7 +624,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__Q_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -642,7 +642,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__QI_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -660,7 +660,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__X_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
@@ -678,9 +678,9 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__X5c_k__BackingField));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A zero slot maps to null, and any other value is wrapped by the object pool.
-            return (*(IntPtr*)(void*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<string>>(intPtr2) : null;
+            return (*(IntPtr*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<string>>(intPtr2) : null;
         }
         set
         {
@@ -700,7 +700,7 @@ public class JsonWebKey : SecurityKey
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonWebKey.NativeFieldInfoPtr__Y_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {

@@ -131,7 +131,7 @@ public class LRUCacheItem<TKey, TValue> : Il2CppSystem.Object
         get
         {
             IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ExpirationTime_k__BackingField));
-            return *(Il2CppSystem.DateTime*)(void*)ptr;
+            return *(Il2CppSystem.DateTime*)ptr;
         }
         set
         {
@@ -139,7 +139,7 @@ public class LRUCacheItem<TKey, TValue> : Il2CppSystem.Object
             // native setter; this is the class's only setter, so Key and Value are read-only
             // through this proxy.
             IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ExpirationTime_k__BackingField));
-            *(Il2CppSystem.DateTime*)(void*)ptr = value;
+            *(Il2CppSystem.DateTime*)ptr = value;
         }
     }
 

@@ -66,15 +66,15 @@ public class SecurityTokenInvalidAlgorithmException : SecurityTokenValidationExc
 		{
 			// The field address is the object's native address plus the field offset; an object at
 			// 0x1000 with offset 0x88 gives 0x1088, which holds a native string pointer.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAlgorithm_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAlgorithm_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the runtime's write barrier so the native garbage collector learns of
 			// the new reference; a plain pointer store could let it miss the string.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAlgorithm_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAlgorithm_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -65,15 +65,15 @@ public class SecurityTokenInvalidAudienceException : SecurityTokenValidationExce
 		{
 			// Adds the field offset to the object's base address, for example base 0x2000 and
 			// offset 0x90 give 0x2090, then dereferences it to get the native string pointer.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAudience_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAudience_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writing via the write barrier keeps the native garbage collector aware of the stored
 			// string, which a raw store would not.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAudience_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidAudience_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -174,8 +174,8 @@ public class SecurityTokenInvalidIssuerException : SecurityTokenValidationExcept
         {
             // The field's address is the native object pointer plus the offset taken from the
             // field handle. The slot holds a pointer to a native string.
-            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidIssuer_k__BackingField));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)num);
+            nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InvalidIssuer_k__BackingField));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
         }
         set
         {

@@ -55,7 +55,7 @@ public class SecurityTokenNotYetValidException : SecurityTokenValidationExceptio
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns the DateTime boxed, so the value is unboxed and copied out
             // by value.
-            return *(Il2CppSystem.DateTime*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 
@@ -151,14 +151,14 @@ public class SecurityTokenNotYetValidException : SecurityTokenValidationExceptio
         {
             // The address is the object's native pointer plus the field's byte offset, and the
             // offset is looked up again on every access.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NotBefore_k__BackingField));
-            return *(Il2CppSystem.DateTime*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NotBefore_k__BackingField));
+            return *(Il2CppSystem.DateTime*)ptr;
         }
         // Writes straight into native object memory; no native setter runs, so any logic in the
         // native setter is skipped.
         set
         {
-            *(Il2CppSystem.DateTime*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NotBefore_k__BackingField)) = value;
+            *(Il2CppSystem.DateTime*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NotBefore_k__BackingField)) = value;
         }
     }
 }

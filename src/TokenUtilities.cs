@@ -98,7 +98,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 // runtime. For example, with an object at 0x1000 and an offset of 0x10, the slot
                 // read is at 0x1010. The offset is fetched from the field handle on every access.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lkgConfiguration);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 // A zero slot stands for a null reference and yields null. Any other value is
                 // handed to Il2CppObjectPool to obtain a typed BaseConfiguration wrapper around
                 // the same native object.
@@ -126,7 +126,7 @@ public class TokenUtilities : Il2CppSystem.Object
                 // There is no zero check here, unlike the object-typed fields. The raw slot goes
                 // straight to Il2CppStringToManaged.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kid);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set
             {
@@ -147,7 +147,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<SecurityKey, bool>>(val);
             }
             set
@@ -241,7 +241,7 @@ public class TokenUtilities : Il2CppSystem.Object
             // gives a pointer to the payload, which is read as a bool. This happens after the
             // exception check, so a failed call surfaces as a throw before the result pointer is
             // used.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         
         /// <summary>
@@ -261,7 +261,7 @@ public class TokenUtilities : Il2CppSystem.Object
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(signingKey);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsRecoverableConfiguration_b__1_Internal_Boolean_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
         
         /// <summary>
@@ -278,7 +278,7 @@ public class TokenUtilities : Il2CppSystem.Object
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsRecoverableConfiguration_b__2_Internal_Boolean_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
         
         /// <summary>
@@ -294,7 +294,7 @@ public class TokenUtilities : Il2CppSystem.Object
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(signingKey);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsRecoverableConfiguration_b__3_Internal_Boolean_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
         
         /// <summary>
@@ -327,11 +327,11 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
         
@@ -344,7 +344,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(val);
             }
             set
@@ -362,11 +362,11 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
             }
         }
         
@@ -379,7 +379,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_validationParameters);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TokenValidationParameters>(val);
             }
             set
@@ -394,7 +394,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__validationParameters);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TokenValidationParameters>(val);
             }
             set
@@ -413,7 +413,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(val);
             }
             set
@@ -546,7 +546,7 @@ public class TokenUtilities : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The result is unboxed only after the exception check, so a failure inside native
             // MoveNext surfaces as a throw, not as a bool.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         
         /// <summary>
@@ -625,11 +625,11 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
         
@@ -638,7 +638,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SecurityKey>(val);
             }
             set
@@ -653,11 +653,11 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
             }
         }
         
@@ -671,7 +671,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configuration);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BaseConfiguration>(val);
             }
             set
@@ -686,7 +686,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__configuration);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BaseConfiguration>(val);
             }
             set
@@ -701,7 +701,7 @@ public class TokenUtilities : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
-                IntPtr val = *(IntPtr*)(void*)intPtr;
+                IntPtr val = *(IntPtr*)intPtr;
                 return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SecurityKey>>(val);
             }
             set
@@ -812,7 +812,7 @@ public class TokenUtilities : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         
         [CallerCount(0)]
@@ -960,7 +960,7 @@ public class TokenUtilities : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Unboxing happens after the exception check, so a failing native call surfaces as a throw
         // rather than as a bool answer.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
     
     /// <summary>
@@ -982,7 +982,7 @@ public class TokenUtilities : Il2CppSystem.Object
         intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(currentException);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecoverableConfiguration_Internal_Static_Boolean_String_BaseConfiguration_BaseConfiguration_Exception_0, IntPtr.Zero, (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
     
     /// <summary>
