@@ -161,7 +161,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
             // The field address is the object pointer plus the offset the runtime reports for the
             // field.
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__factory));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T>>(intPtr2);
         }
         set
@@ -182,7 +182,7 @@ public sealed unsafe class DisposableObjectPool<T> : Il2CppSystem.Object where T
         get
         {
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Items_k__BackingField));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Element>>(intPtr2);
         }
         set

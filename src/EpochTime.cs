@@ -17,7 +17,7 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
                 Il2CppSystem.DateTime value;
                 // The native call copies the static field's bytes into this stack local through
                 // its address, filling the struct in place.
-                IL2CPP.il2cpp_field_static_get_value(EpochTime.NativeFieldInfoPtr_UnixEpoch, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(EpochTime.NativeFieldInfoPtr_UnixEpoch, &value);
                 return value;
             }
         }

@@ -30,7 +30,7 @@ public class ITraceWriter : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxing yields a pointer into the boxed object, and dereferencing it as TraceLevel
 			// copies the enum value out.
-			return *(TraceLevel*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(TraceLevel*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
