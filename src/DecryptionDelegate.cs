@@ -45,13 +45,13 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             args[3] = IL2CPP.Il2CppObjectBaseToPtr(authenticationTag);
             // Calls the native invoke method on this delegate; an exception thrown natively is
             // returned through ex.
-            IntPtr ptr_ = IL2CPP.il2cpp_runtime_invoke(DecryptionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(DecryptionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
             // Raises any native exception as a managed one, so the return value is read only after
             // a successful call.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero pointer is returned as null, for example when the callback itself returned
             // null; any other pointer is wrapped as a managed byte array from the pool.
-            return (ptr_ != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(ptr_) : null;
+            return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result) : null;
         }
 
         public DecryptionDelegate(IntPtr pointer) : base(pointer)

@@ -43,13 +43,13 @@ namespace Il2CppMicrosoft.IdentityModel.Tokens
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(iv);
             // The delegate instance itself is the call target, and a native exception comes back
             // in ex instead of being thrown here.
-            IntPtr ptr_ = IL2CPP.il2cpp_runtime_invoke(EncryptionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_AuthenticatedEncryptionResult_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EncryptionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_AuthenticatedEncryptionResult_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
             // Turns a native exception into a managed one before the return pointer is read, so a
             // failed call yields no result.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero pointer means the callback returned null; otherwise the object pool supplies
             // the managed wrapper for the native result.
-            return (ptr_ != IntPtr.Zero) ? Il2CppObjectPool.Get<AuthenticatedEncryptionResult>(ptr_) : null;
+            return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<AuthenticatedEncryptionResult>(result) : null;
         }
 
         public EncryptionDelegate(IntPtr pointer) : base(pointer)

@@ -40,7 +40,7 @@ public class SafeBCryptHandle : SafeHandle
 		// The chained constructor has already allocated the native object, so only the native
 		// parameterless constructor runs here, with a null argument array.
 		IntPtr intPtr = default(IntPtr);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -44,11 +44,11 @@ public class SecurityToken : Il2CppSystem.Object
 			// Resolving through il2cpp_object_get_virtual_method finds the implementation on the
 			// native object's actual class, so this abstract getter reaches the subclass's code.
 			// The null argument pointer means the method takes no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Issuer_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Issuer_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// This must run before the result is used, because after a native exception the
 			// returned pointer is not a valid string.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -92,11 +92,11 @@ public class SecurityToken : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValidFrom_Public_Abstract_Virtual_New_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValidFrom_Public_Abstract_Virtual_New_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed, so the box is unwrapped and the DateTime
 			// struct is copied out of it.
-			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -107,9 +107,9 @@ public class SecurityToken : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValidTo_Public_Abstract_Virtual_New_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValidTo_Public_Abstract_Virtual_New_get_DateTime_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -148,9 +148,9 @@ public class SecurityToken : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Like the other members, this dispatches virtually, so a subclass's override of the
 		// native method is the one that runs.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnsafeToString_Public_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnsafeToString_Public_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(value);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>

@@ -68,12 +68,12 @@ public class SecurityTokenInvalidIssuerException : SecurityTokenValidationExcept
             // The getter takes no arguments, so the argument array is null.
             // Invokes the native getter on the native object. The result is a pointer to a native
             // string.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidIssuer_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidIssuer_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // If the native call threw, exc holds that exception, and it is raised here before the
             // result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is converted to a managed string on every read.
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
         [CallerCount(0)]
         set

@@ -50,11 +50,11 @@ public class SecurityTokenInvalidTypeException : SecurityTokenValidationExceptio
 			// Fails early if this wrapper is not bound to a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidType_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidType_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string pointer is converted only after the exception check, so nothing is
 			// converted when the native getter threw.
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		set
