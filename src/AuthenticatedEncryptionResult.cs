@@ -36,12 +36,12 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null key becomes a zero pointer; otherwise the key object's native pointer itself
             // is the argument.
-            var value2 = (value != null) ? value.Pointer : System.IntPtr.Zero;
+            var valuePointer = (value != null) ? value.Pointer : System.IntPtr.Zero;
             System.IntPtr intPtr;
             // The argument list is the address of the single pointer slot; the returned value is
             // ignored because the native setter returns nothing, and a native exception is
             // reported through intPtr instead.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Private_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Private_set_Void_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out intPtr);
             // Turns a non-zero exception pointer into a managed throw, so a failure inside the
             // native setter is not silently lost.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,9 +73,9 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The array wrapper is turned into its native pointer, and the address of that pointer
             // is passed as the one argument slot.
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ciphertext_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ciphertext_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return;
         }
@@ -103,9 +103,9 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IV_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IV_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return;
         }
@@ -133,9 +133,9 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AuthenticationTag_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AuthenticationTag_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return;
         }
@@ -191,12 +191,12 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         set
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr2 = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var fieldAddress = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The store goes through the runtime's write barrier rather than a plain pointer
             // write, so the garbage collector learns of the new reference; a raw store could let
             // it lose track of the object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)ptr2, value2);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)fieldAddress, valuePointer);
         }
     }
 
@@ -217,10 +217,10 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         set
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr2 = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Ciphertext_k__BackingField));
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var fieldAddress = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Ciphertext_k__BackingField));
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The write barrier is needed here for the same reason as for the key field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)ptr2, value2);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)fieldAddress, valuePointer);
         }
     }
 
@@ -239,11 +239,11 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         set
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr2 = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IV_k__BackingField));
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var fieldAddress = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IV_k__BackingField));
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             // As with the other fields, writing through the barrier keeps the collector informed
             // of the new array reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)ptr2, value2);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)fieldAddress, valuePointer);
         }
     }
 
@@ -263,9 +263,9 @@ public class AuthenticatedEncryptionResult : Il2CppSystem.Object
         set
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ptr2 = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AuthenticationTag_k__BackingField));
-            var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)ptr2, value2);
+            var fieldAddress = (IntPtr*)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AuthenticationTag_k__BackingField));
+            var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)fieldAddress, valuePointer);
         }
     }
 

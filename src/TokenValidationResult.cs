@@ -585,8 +585,8 @@ public class TokenValidationResult : Il2CppSystem.Object
 		{
 			// A bool holds no object reference, so it is written straight into the field with no
 			// write barrier, unlike the reference fields in this class.
-			global::System.IntPtr value2 = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasIsValidOrExceptionBeenRead));
-			*(bool*)value2 = value;
+			global::System.IntPtr fieldAddress = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasIsValidOrExceptionBeenRead));
+			*(bool*)fieldAddress = value;
 		}
 	}
 
@@ -603,8 +603,8 @@ public class TokenValidationResult : Il2CppSystem.Object
 		}
 		set
 		{
-			global::System.IntPtr value2 = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isValid));
-			*(bool*)value2 = value;
+			global::System.IntPtr fieldAddress = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isValid));
+			*(bool*)fieldAddress = value;
 		}
 	}
 
